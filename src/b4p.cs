@@ -447,6 +447,8 @@ __main_form2.show();
 __main_label1.Text = "- ITEM VAULT -";
 __main_label2.Text = "- ITEM VAULT -";
 __main_label5.Text = "- ITEM VAULT -";
+// The item list is rebuilt on open, so an old item selection would point at the wrong row.
+var__main_plastclicked = (-1.0).ToString(cul);
 }
 return "";
 } catch (Exception e) {ShowError(e, "_main_imagebutton7_buttonup");return "";}}
