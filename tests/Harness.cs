@@ -136,6 +136,10 @@ Write("items.csv", "category;name;status\n" + items);
 File.Delete(Data("config.dat"));
 File.Delete(Data("index.dat"));
 }
+/// <summary>A table's rows, each as "value;value".</summary>
+public static List<string> Rows(string table) {
+return Get<Dbasic.EnhancedControls.CEnhancedTable>(table).dataTable.Rows.Cast<System.Data.DataRow>().Select(r => string.Join(";", r.ItemArray)).ToList();
+}
 public static List<string> Texts(string list) {
 List<string> texts = new List<string>();
 foreach (bControls._listItem item in Get<bControls.bList>(list).Items) {texts.Add(item.Text);}
