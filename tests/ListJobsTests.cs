@@ -142,7 +142,7 @@ Get<ComboBox>("combobox1").SelectedIndex = 2;
 Get<RadioButton>("radiobtn2").PerformClick();
 Press("imagebutton22");
 Assert.Equal(new[] {"1000;Oat milk;0", "2;Eggs;0", "1;Jam;0", "2;Jam jar;0"}, Rows("table2"));
-Assert.Equal(1, Texts("plist").Count);
+Assert.Single(Texts("plist"));
 Assert.Empty(Boxes);
 }
 
