@@ -74,10 +74,12 @@ b.CEnhancedObject.RunSub(name + "_close");
 b.CloseProgram();
 };
 }
-/// <summary>Shows the form in front; b4p.alFormsDisplayOrder lists the shown forms, the front one last.</summary>
+/// <summary>
+/// Shows the form in front; b4p.alFormsDisplayOrder lists the shown forms, the front one last. The
+/// first form shown is mainForm, and the one that b4p's message loop runs, so the loop ends with it.
+/// </summary>
 public void show() {
-if (b.mainForm == null) {b.mainForm = this;}
-b.shownForm = this;
+if (b.mainForm == null) {b.mainForm = b.shownForm = this;}
 b.alFormsDisplayOrder.Remove(this);
 b.alFormsDisplayOrder.Add(this);
 Show();
