@@ -111,6 +111,8 @@ App.CloseProgram();
 /// <summary>The program that runs on this thread.</summary>
 public static b4p App {get {return (b4p)Thread.GetData(Thread.GetNamedDataSlot("b4p"));}}
 public static T Get<T>(string name) {return (T)App.htControls["__main_" + name];}
+/// <summary>The form in front.</summary>
+public static object Front() {return App.alFormsDisplayOrder[App.alFormsDisplayOrder.Count - 1];}
 /// <summary>Clicks a menu, e.g. Click("menu2").</summary>
 public static void Click(string menu) {Get<MenuItem>(menu).PerformClick();}
 /// <summary>Runs an image button's buttonup sub, e.g. Press("imagebutton2").</summary>

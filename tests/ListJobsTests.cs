@@ -8,7 +8,6 @@ using Xunit;
 public class ListJobsTests : Scenario {
 const int Black = -16777216, White = -1, Green = -16743936;
 static _pictureListItem Item(string list, int row) {return (_pictureListItem)Get<bList>(list).GetItem(row);}
-static object Front() {return App.alFormsDisplayOrder[App.alFormsDisplayOrder.Count - 1];}
 static Bitmap Box(bool done) {return Get<CEnhancedImage>(done ? "ch1" : "ch0").MyBitmap;}
 static void Open(int category) {Tap("clist", category); Tap("clist", category);}
 static void Type(string text) {Get<TextBox>("textbox1").Text = text;}

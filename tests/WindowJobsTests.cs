@@ -7,7 +7,6 @@ using Xunit;
 
 public class WindowJobsTests : Scenario {
 static bool[] SaveOnExit() {return new[] {"menu7", "menu14", "menu20"}.Select(m => Get<MenuItem>(m).Checked).ToArray();}
-static object Front() {return App.alFormsDisplayOrder[App.alFormsDisplayOrder.Count - 1];}
 
 [Fact] public void StartShowsTheLogoOverTheCategoriesAndReadsSaveOnExit() {Run(nameof(StartSteps));}
 static IEnumerable StartSteps() {
