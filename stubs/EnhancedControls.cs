@@ -42,7 +42,7 @@ return imageMode == "cStretchImage" ? ImageLayout.Stretch : imageMode == "cNorma
 }
 
 /// <summary>
-/// A window of screenX x screenY with its menu bar. Closing a form other than b4p.mainForm only
+/// A window of screenX x screenY under its menu bar. Closing a form other than b4p.mainForm only
 /// hides it; closing mainForm ends the program. Both raise "close" first, unless b4p.quitFlag is set.
 /// </summary>
 public class CEnhancedForm : Form, IEnhancedControl {
@@ -82,6 +82,7 @@ public void show() {
 if (b.mainForm == null) {b.mainForm = b.shownForm = this;}
 b.alFormsDisplayOrder.Remove(this);
 b.alFormsDisplayOrder.Add(this);
+ClientSize = new Size(b.screenX, b.screenY);
 Show();
 BringToFront();
 Activate();
