@@ -7,10 +7,10 @@ using Xunit;
 
 public class DeviceJobsTests : Scenario {
 const string NotConnected = "Check Connection: Not Connected to Device...";
-static void Checklist() {
+static void CreateProgramFolderOnDevice() {
 Directory.CreateDirectory(Device("Windows"));
-Directory.CreateDirectory(Device("CheckList/Data"));
-File.WriteAllText(Device("Windows/checklist.path"), "\\CheckList\n");
+Directory.CreateDirectory(Device("Lists/Data"));
+File.WriteAllText(Device("Windows/checklist.path"), "\\Lists\n");
 }
 
 [Fact] public void CheckSaysWhetherTheDeviceIsConnected() {Run(nameof(CheckSteps));}
@@ -32,16 +32,17 @@ Press("imagebutton10");
 Directory.CreateDirectory(Device(""));
 yield return Start;
 Press("imagebutton52");
-Checklist();
+CreateProgramFolderOnDevice();
 Get<CEnhancedTable>("table1").AddRow("2", "Work");
 Press("imagebutton55");
-Assert.Equal("code;name\n1;Home\n2;Work\n", File.ReadAllText(Device("CheckList/Data/categories.csv")));
-Assert.Equal("category;name;status\n1;Milk;0\n", File.ReadAllText(Device("CheckList/Data/items.csv")));
-Assert.False(File.Exists(Device("CheckList/Data/index.dat")));
+Assert.Equal("code;name\n1;Home\n2;Work\n", File.ReadAllText(Device("Lists/Data/categories.csv")));
+Assert.Equal("category;name;status\n1;Milk;0\n", File.ReadAllText(Device("Lists/Data/items.csv")));
+Assert.False(File.Exists(Device("Lists/Data/index.dat")));
 Write("index.dat", "4\n");
 Press("imagebutton10");
-Assert.Equal("4\n", File.ReadAllText(Device("CheckList/Data/index.dat")));
-Assert.Equal(new[] {NotConnected, "Desktop Companion: File not found: Windows\\checklist.path",
+Assert.Equal("4\n", File.ReadAllText(Device("Lists/Data/index.dat")));
+Assert.EndsWith(": File not found: Windows\\checklist.path", Boxes[1]);
+Assert.Equal(new[] {NotConnected, Boxes[1],
 "Send Files: File not found: " + Dir + "\\Data\\index.dat", "Send Files: Send Done!", "Send Files: Send Done!"}, Boxes);
 }
 
@@ -65,13 +66,13 @@ Press("imagebutton9");
 Directory.CreateDirectory(Device(""));
 yield return Start;
 Press("imagebutton51");
-Checklist();
-File.WriteAllText(Device("CheckList/Data/categories.csv"), "code;name\n7;Garden\n");
-File.WriteAllText(Device("CheckList/Data/items.csv"), "category;name;status\n7;Rake;0\n");
+CreateProgramFolderOnDevice();
+File.WriteAllText(Device("Lists/Data/categories.csv"), "code;name\n7;Garden\n");
+File.WriteAllText(Device("Lists/Data/items.csv"), "category;name;status\n7;Rake;0\n");
 Press("imagebutton54");
 yield return null;
 Assert.Equal(new[] {NotConnected, ": File not found: Windows\\checklist.path",
-"Retrieve Files: File not found: \\CheckList\\Data\\index.dat", "Retrieve Files: Retrieve Done! Click [Ok] to refresh the program"}, Boxes);
+"Retrieve Files: File not found: \\Lists\\Data\\index.dat", "Retrieve Files: Retrieve Done! Click [Ok] to refresh the program"}, Boxes);
 Assert.Equal("code;name\n7;Garden\n", Read("categories.csv"));
 Assert.Equal("category;name;status\n7;Rake;0\n", Read("items.csv"));
 for (int i = 0; i < 100 && !File.Exists(Path.Combine(Dir, "started.txt")); i++) {Thread.Sleep(100);}

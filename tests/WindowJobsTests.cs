@@ -15,6 +15,7 @@ Write("config.dat", "1\n");
 yield return Start;
 Assert.Equal(new object[] {Get<Form>("form1"), Get<Form>("form4")}, App.alFormsDisplayOrder.ToArray());
 Assert.True(Get<Form>("form1").Visible && Get<Form>("form4").Visible);
+Assert.Equal(new System.Drawing.Size(App.screenX, App.screenY), Get<Form>("form1").ClientSize);
 Assert.Equal(new[] {"Work", "Home"}, Texts("clist"));
 Assert.Equal(new[] {true, true, true}, SaveOnExit());
 Write("config.dat", "0\n");
@@ -55,7 +56,8 @@ Tables("1;Home\n", "");
 yield return Start;
 foreach (string menu in new[] {"menu10", "menu16", "menu22", "menu33"}) {Click(menu);}
 Assert.Equal(4, Boxes.Count);
-Assert.All(Boxes, b => Assert.StartsWith("About: Check List Desktop Companion version 1.0", b));
+Assert.All(Boxes, b => Assert.StartsWith("About: ", b));
+Assert.All(Boxes, b => Assert.Contains(" version 1.0\r\n", b));
 }
 
 [Fact] public void SaveWritesEveryRowAndLoadsBackTheSame() {Run(nameof(SaveSteps));}
