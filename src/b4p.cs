@@ -447,8 +447,10 @@ __main_form2.show();
 __main_label1.Text = "- ITEM VAULT -";
 __main_label2.Text = "- ITEM VAULT -";
 __main_label5.Text = "- ITEM VAULT -";
-// The item list is rebuilt on open, so an old item selection would point at the wrong row.
+// The item list is rebuilt on open, so an old item selection or tap would point at the wrong row.
 var__main_plastclicked = (-1.0).ToString(cul);
+var__main_ptap1 = (-5.0).ToString(cul);
+var__main_ptap2 = (-6.0).ToString(cul);
 }
 return "";
 } catch (Exception e) {ShowError(e, "_main_imagebutton7_buttonup");return "";}}
@@ -1061,8 +1063,10 @@ __main_form2.show();
 __main_label1.Text = __main_citem.Text;
 __main_label2.Text = __main_citem.Text;
 __main_label5.Text = __main_citem.Text;
-// The item list is rebuilt on open, so an old item selection would point at the wrong row.
+// The item list is rebuilt on open, so an old item selection or tap would point at the wrong row.
 var__main_plastclicked = (-1.0).ToString(cul);
+var__main_ptap1 = (-5.0).ToString(cul);
+var__main_ptap2 = (-6.0).ToString(cul);
 return "";
 } catch (Exception e) {ShowError(e, "_main_clist_click");return "";}}
 private string __main_app_start() {

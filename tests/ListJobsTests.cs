@@ -162,19 +162,25 @@ Assert.Equal(new[] {"Milk"}, Texts("plist"));
 
 [Fact] public void TwoClicksInARowFlipAnItemAndAThirdStartsANewPair() {Run(nameof(DoneSteps));}
 static IEnumerable DoneSteps() {
-Tables("1;Home\n", "1;Milk;0\n");
+Tables("1;Home\n2;Work\n", "1;Milk;0\n2;Report;0\n");
 yield return Start;
 Open(0);
 Tap("plist", 0);
-Assert.Equal(new[] {"1;Milk;0"}, Rows("table2"));
+Assert.Equal(new[] {"1;Milk;0", "2;Report;0"}, Rows("table2"));
 Tap("plist", 0);
-Assert.Equal(new[] {"1;Milk;1"}, Rows("table2"));
+Assert.Equal(new[] {"1;Milk;1", "2;Report;0"}, Rows("table2"));
 Assert.Same(Box(true), Item("plist", 0).Image);
 Tap("plist", 0);
-Assert.Equal(new[] {"1;Milk;1"}, Rows("table2"));
+Assert.Equal(new[] {"1;Milk;1", "2;Report;0"}, Rows("table2"));
 Tap("plist", 0);
-Assert.Equal(new[] {"1;Milk;0"}, Rows("table2"));
+Assert.Equal(new[] {"1;Milk;0", "2;Report;0"}, Rows("table2"));
 Assert.Same(Box(false), Item("plist", 0).Image);
+// A tap before another category opens does not pair with a tap in it.
+Tap("plist", 0);
+Press("imagebutton11");
+Open(1);
+Tap("plist", 0);
+Assert.Equal(new[] {"1;Milk;0", "2;Report;0"}, Rows("table2"));
 }
 
 [Fact] public void TheVaultListsItsItemsOrSaysItIsEmpty() {Run(nameof(VaultSteps));}
@@ -195,6 +201,10 @@ Assert.Equal("- ITEM VAULT -", Get<Label>("label2").Text);
 Assert.Equal(new[] {"Old", "Older"}, Texts("plist"));
 Tap("plist", 1);
 Assert.Equal(Green, Item("plist", 1).BackColor1);
+Press("imagebutton11");
+Press("imagebutton7");
+Tap("plist", 1);
+Assert.Equal("1000;Older;1", Rows("table2")[6]);
 Assert.Single(Boxes);
 }
 
