@@ -764,10 +764,9 @@ return "";
 } catch (Exception e) {ShowError(e, "_main_imagebutton22_buttonup");return "";}}
 private string __main_save_data() {
 try {
-// These paths are relative, so they resolve against the process's current directory, not against
-// b4pdir as the other file operations do. The separator is ';' for both tables.
-__main_table1.SaveCSV("Data\\categories.csv", Char.Parse(";"), (bool)(Boolean.Parse("true".ToLower(cul))));
-__main_table2.SaveCSV("Data\\items.csv", Char.Parse(";"), (bool)(Boolean.Parse("true".ToLower(cul))));
+// The tables are kept under b4pdir, where Send and Retrieve look. The separator is ';' for both tables.
+__main_table1.SaveCSV(Path.Combine(b4pdir, "Data\\categories.csv"), Char.Parse(";"), (bool)(Boolean.Parse("true".ToLower(cul))));
+__main_table2.SaveCSV(Path.Combine(b4pdir, "Data\\items.csv"), Char.Parse(";"), (bool)(Boolean.Parse("true".ToLower(cul))));
 return "";
 } catch (Exception e) {ShowError(e, "_main_save_data");return "";}}
 private string __main_form1_close() {
@@ -1129,8 +1128,8 @@ var__main_ptap1 = (-5.0).ToString(cul);
 var__main_ptap2 = (-6.0).ToString(cul);
 // The tables must be loaded before the category list is built from them. clist row i is table1 row
 // i from here on.
-__main_table1.LoadCSV("Data\\categories.csv", Char.Parse(";"), (bool)(Boolean.Parse("true".ToLower(cul))), (bool)(Boolean.Parse("true".ToLower(cul))));
-__main_table2.LoadCSV("Data\\items.csv", Char.Parse(";"), (bool)(Boolean.Parse("true".ToLower(cul))), (bool)(Boolean.Parse("true".ToLower(cul))));
+__main_table1.LoadCSV(Path.Combine(b4pdir, "Data\\categories.csv"), Char.Parse(";"), (bool)(Boolean.Parse("true".ToLower(cul))), (bool)(Boolean.Parse("true".ToLower(cul))));
+__main_table2.LoadCSV(Path.Combine(b4pdir, "Data\\items.csv"), Char.Parse(";"), (bool)(Boolean.Parse("true".ToLower(cul))), (bool)(Boolean.Parse("true".ToLower(cul))));
 __main_clist.ItemHeight = 50;
 __main_clist.Top = 100;
 __main_clist.Left = 0;
