@@ -56,7 +56,7 @@ public b4p(string[] args) {try {CEnhancedObject = new Dbasic.EnhancedControls.CE
 Other = new Other(this);
 // Thread.SetData stores these values per thread, so they are visible only to code running on this
 // UI thread.
-Thread.SetData(Thread.GetNamedDataSlot("cPPC"), (bool)(Boolean.Parse(cPPC)));
+Thread.SetData(Thread.GetNamedDataSlot("cPPC"), Boolean.Parse(cPPC));
 Thread.SetData(Thread.GetNamedDataSlot("optimized"), true);
 Thread.SetData(Thread.GetNamedDataSlot("b4p"), this);
 Thread.SetData(Thread.GetNamedDataSlot("version"), 6.9);
@@ -346,7 +346,7 @@ MessageBox.Show("Retrieve Done! Click [Ok] to refresh the program", "Retrieve Fi
 // Save on Exit is cleared only in memory; config.dat is not rewritten. Closing therefore does not
 // let form1_close save the old tables over the files just copied in, and the stored setting still
 // applies on the next start.
-__main_menu7.Checked = (bool)(Boolean.Parse("false".ToLower(cul)));
+__main_menu7.Checked = false;
 // restart.exe is started before this instance closes, so the tables are read again from the
 // retrieved files.
 Other.Shell("restart.exe", "");
@@ -581,14 +581,14 @@ htStreams.Add("_main_c1",new CStreamWriter(Path.Combine(b4pdir , "Data\\config.d
 // menu7, menu14 and menu20 are the same Save on Exit option on three forms, so all three are
 // always set together.
 if(__main_menu7.Checked.ToString(cul).ToLower(cul)=="true") {
-__main_menu7.Checked = (bool)(Boolean.Parse("false".ToLower(cul)));
-__main_menu14.Checked = (bool)(Boolean.Parse("false".ToLower(cul)));
-__main_menu20.Checked = (bool)(Boolean.Parse("false".ToLower(cul)));
+__main_menu7.Checked = false;
+__main_menu14.Checked = false;
+__main_menu20.Checked = false;
 ((StreamWriter)htStreams["_main_c1"]).WriteLine("0");
 } else {
-__main_menu7.Checked = (bool)(Boolean.Parse("true".ToLower(cul)));
-__main_menu14.Checked = (bool)(Boolean.Parse("true".ToLower(cul)));
-__main_menu20.Checked = (bool)(Boolean.Parse("true".ToLower(cul)));
+__main_menu7.Checked = true;
+__main_menu14.Checked = true;
+__main_menu20.Checked = true;
 ((StreamWriter)htStreams["_main_c1"]).WriteLine("1");
 }
 if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();;htStreams.Remove("_main_c1");GC.Collect();}
@@ -612,15 +612,15 @@ if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();;h
 // Only a first line of "0", or a blank one, turns Save on Exit off. Any other content, including
 // an empty file read as "@eof@", turns it on. A missing file leaves all three menus unchecked.
 if (LCompareEqual(a, "0")) {
-__main_menu7.Checked = (bool)(Boolean.Parse("false".ToLower(cul)));
-__main_menu14.Checked = (bool)(Boolean.Parse("false".ToLower(cul)));
-__main_menu20.Checked = (bool)(Boolean.Parse("false".ToLower(cul)));
+__main_menu7.Checked = false;
+__main_menu14.Checked = false;
+__main_menu20.Checked = false;
 }
 else
 {
-__main_menu7.Checked = (bool)(Boolean.Parse("true".ToLower(cul)));
-__main_menu14.Checked = (bool)(Boolean.Parse("true".ToLower(cul)));
-__main_menu20.Checked = (bool)(Boolean.Parse("true".ToLower(cul)));
+__main_menu7.Checked = true;
+__main_menu14.Checked = true;
+__main_menu20.Checked = true;
 }
 }
 return "";
@@ -765,8 +765,8 @@ return "";
 private string __main_save_data() {
 try {
 // The tables are kept under b4pdir, where Send and Retrieve look. The separator is ';' for both tables.
-__main_table1.SaveCSV(Path.Combine(b4pdir, "Data\\categories.csv"), Char.Parse(";"), (bool)(Boolean.Parse("true".ToLower(cul))));
-__main_table2.SaveCSV(Path.Combine(b4pdir, "Data\\items.csv"), Char.Parse(";"), (bool)(Boolean.Parse("true".ToLower(cul))));
+__main_table1.SaveCSV(Path.Combine(b4pdir, "Data\\categories.csv"), Char.Parse(";"), true);
+__main_table2.SaveCSV(Path.Combine(b4pdir, "Data\\items.csv"), Char.Parse(";"), true);
 return "";
 } catch (Exception e) {ShowError(e, "_main_save_data");return "";}}
 private string __main_form1_close() {
@@ -780,9 +780,9 @@ return "";
 
 private string __main_imagebutton14_buttonup() {
 try {
-__main_combobox1.Visible = (bool)(Boolean.Parse("false".ToLower(cul)));
-__main_radiobtn1.Visible = (bool)(Boolean.Parse("false".ToLower(cul)));
-__main_radiobtn2.Visible = (bool)(Boolean.Parse("false".ToLower(cul)));
+__main_combobox1.Visible = false;
+__main_radiobtn1.Visible = false;
+__main_radiobtn2.Visible = false;
 __main_modi("ITM", "DEL", __main_plist.LastClickedIndex.ToString(cul), __main_get_cat(__main_clist.LastClickedIndex.ToString(cul)));
 return "";
 } catch (Exception e) {ShowError(e, "_main_imagebutton14_buttonup");return "";}}
@@ -790,9 +790,9 @@ return "";
 private string __main_imagebutton13_buttonup() {
 try {
 __main_label3.Text = "Please edit the Item's name."+'\r'.ToString(cul)+'\n'.ToString(cul)+"Then tap the disk icon to aproove the changes or the X icon to cancel...";
-__main_combobox1.Visible = (bool)(Boolean.Parse("true".ToLower(cul)));
-__main_radiobtn1.Visible = (bool)(Boolean.Parse("true".ToLower(cul)));
-__main_radiobtn2.Visible = (bool)(Boolean.Parse("true".ToLower(cul)));
+__main_combobox1.Visible = true;
+__main_radiobtn1.Visible = true;
+__main_radiobtn2.Visible = true;
 // The combo is filled before the form opens so that the current category is already selected.
 __main_fill_combo(__main_clist.LastClickedIndex.ToString(cul));
 __main_modi("ITM", "MOD", __main_plist.LastClickedIndex.ToString(cul), __main_get_cat(__main_clist.LastClickedIndex.ToString(cul)));
@@ -802,18 +802,18 @@ return "";
 private string __main_imagebutton12_buttonup() {
 try {
 __main_label3.Text = "Please enter the name of the new Item."+'\r'.ToString(cul)+'\n'.ToString(cul)+"Then tap the disk icon to aproove or the X icon to cancel...";
-__main_combobox1.Visible = (bool)(Boolean.Parse("false".ToLower(cul)));
-__main_radiobtn1.Visible = (bool)(Boolean.Parse("false".ToLower(cul)));
-__main_radiobtn2.Visible = (bool)(Boolean.Parse("false".ToLower(cul)));
+__main_combobox1.Visible = false;
+__main_radiobtn1.Visible = false;
+__main_radiobtn2.Visible = false;
 __main_modi("ITM", "ADD", __main_plist.LastClickedIndex.ToString(cul), __main_get_cat(__main_clist.LastClickedIndex.ToString(cul)));
 return "";
 } catch (Exception e) {ShowError(e, "_main_imagebutton12_buttonup");return "";}}
 
 private string __main_imagebutton4_buttonup() {
 try {
-__main_combobox1.Visible = (bool)(Boolean.Parse("false".ToLower(cul)));
-__main_radiobtn1.Visible = (bool)(Boolean.Parse("false".ToLower(cul)));
-__main_radiobtn2.Visible = (bool)(Boolean.Parse("false".ToLower(cul)));
+__main_combobox1.Visible = false;
+__main_radiobtn1.Visible = false;
+__main_radiobtn2.Visible = false;
 __main_modi("CAT", "DEL", __main_clist.LastClickedIndex.ToString(cul), __main_get_cat(__main_clist.LastClickedIndex.ToString(cul)));
 return "";
 } catch (Exception e) {ShowError(e, "_main_imagebutton4_buttonup");return "";}}
@@ -821,9 +821,9 @@ return "";
 private string __main_imagebutton3_buttonup() {
 try {
 __main_label3.Text = "Please edit the Category's name."+'\r'.ToString(cul)+'\n'.ToString(cul)+"Then tap the disk icon to aproove the changes or the X icon to cancel...";
-__main_combobox1.Visible = (bool)(Boolean.Parse("false".ToLower(cul)));
-__main_radiobtn1.Visible = (bool)(Boolean.Parse("false".ToLower(cul)));
-__main_radiobtn2.Visible = (bool)(Boolean.Parse("false".ToLower(cul)));
+__main_combobox1.Visible = false;
+__main_radiobtn1.Visible = false;
+__main_radiobtn2.Visible = false;
 __main_modi("CAT", "MOD", __main_clist.LastClickedIndex.ToString(cul), __main_get_cat(__main_clist.LastClickedIndex.ToString(cul)));
 return "";
 } catch (Exception e) {ShowError(e, "_main_imagebutton3_buttonup");return "";}}
@@ -831,9 +831,9 @@ return "";
 private string __main_imagebutton2_buttonup() {
 try {
 __main_label3.Text = "Please enter the name of the new Category."+'\r'.ToString(cul)+'\n'.ToString(cul)+"Then tap the disk icon to aproove or the X icon to cancel...";
-__main_combobox1.Visible = (bool)(Boolean.Parse("false".ToLower(cul)));
-__main_radiobtn1.Visible = (bool)(Boolean.Parse("false".ToLower(cul)));
-__main_radiobtn2.Visible = (bool)(Boolean.Parse("false".ToLower(cul)));
+__main_combobox1.Visible = false;
+__main_radiobtn1.Visible = false;
+__main_radiobtn2.Visible = false;
 // Code "0" is passed because a new category does not belong to an existing one.
 __main_modi("CAT", "ADD", __main_clist.LastClickedIndex.ToString(cul), "0");
 return "";
@@ -1128,8 +1128,8 @@ var__main_ptap1 = (-5.0).ToString(cul);
 var__main_ptap2 = (-6.0).ToString(cul);
 // The tables must be loaded before the category list is built from them. clist row i is table1 row
 // i from here on.
-__main_table1.LoadCSV(Path.Combine(b4pdir, "Data\\categories.csv"), Char.Parse(";"), (bool)(Boolean.Parse("true".ToLower(cul))), (bool)(Boolean.Parse("true".ToLower(cul))));
-__main_table2.LoadCSV(Path.Combine(b4pdir, "Data\\items.csv"), Char.Parse(";"), (bool)(Boolean.Parse("true".ToLower(cul))), (bool)(Boolean.Parse("true".ToLower(cul))));
+__main_table1.LoadCSV(Path.Combine(b4pdir, "Data\\categories.csv"), Char.Parse(";"), true, true);
+__main_table2.LoadCSV(Path.Combine(b4pdir, "Data\\items.csv"), Char.Parse(";"), true, true);
 __main_clist.ItemHeight = 50;
 __main_clist.Top = 100;
 __main_clist.Left = 0;
