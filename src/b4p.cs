@@ -271,8 +271,8 @@ try {
 var__main_conn_what = "2";
 // The tables are saved first, so the CSV files sent to the device match what is in memory.
 __main_save_data();
-if(__main_rapi.IsConnected.ToString(cul).ToLower(cul)=="true") {
-if(__main_rapi.DeviceFileExists("\\Windows\\checklist.path").ToString(cul).ToLower(cul)=="true") {
+if(__main_rapi.IsConnected) {
+if(__main_rapi.DeviceFileExists("\\Windows\\checklist.path")) {
 __main_rapi.CopyFileFromDevice1("\\Windows\\checklist.path", b4pdir);
 // Every file operation shares the key "_main_c1" in htStreams. Hashtable.Add throws if the key is
 // already there, so each reader or writer must be closed and removed before the next one opens.
@@ -286,17 +286,17 @@ if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();;h
 var__main_dev_path += "\\Data\\";
 // The second argument to Path.Combine is already an absolute path, so Path.Combine returns it
 // unchanged. The file tested is b4pdir\Data\categories.csv.
-if (File.Exists(Path.Combine(b4pdir, b4pdir + "\\Data\\categories.csv")).ToString(cul).ToLower(cul)=="true") {
+if (File.Exists(Path.Combine(b4pdir, b4pdir + "\\Data\\categories.csv"))) {
 __main_rapi.CopyFileToDevice1(b4pdir + "\\Data\\categories.csv", var__main_dev_path);
 } else {
 MessageBox.Show("File not found: " + b4pdir + "\\Data\\categories.csv", "Send Files", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1).ToString(cul);
 }
-if (File.Exists(Path.Combine(b4pdir, b4pdir + "\\Data\\items.csv")).ToString(cul).ToLower(cul)=="true") {
+if (File.Exists(Path.Combine(b4pdir, b4pdir + "\\Data\\items.csv"))) {
 __main_rapi.CopyFileToDevice1(b4pdir + "\\Data\\items.csv", var__main_dev_path);
 } else {
 MessageBox.Show("File not found: " + b4pdir + "\\Data\\items.csv", "Send Files", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1).ToString(cul);
 }
-if (File.Exists(Path.Combine(b4pdir, b4pdir + "\\Data\\index.dat")).ToString(cul).ToLower(cul)=="true") {
+if (File.Exists(Path.Combine(b4pdir, b4pdir + "\\Data\\index.dat"))) {
 __main_rapi.CopyFileToDevice1(b4pdir + "\\Data\\index.dat", var__main_dev_path);
 } else {
 MessageBox.Show("File not found: " + b4pdir + "\\Data\\index.dat", "Send Files", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1).ToString(cul);
@@ -317,8 +317,8 @@ private string __main_imagebutton9_buttonup() {
 string a="";
 try {
 var__main_conn_what = (1.0).ToString(cul);
-if(__main_rapi.IsConnected.ToString(cul).ToLower(cul)=="true") {
-if(__main_rapi.DeviceFileExists("\\Windows\\checklist.path").ToString(cul).ToLower(cul)=="true") {
+if(__main_rapi.IsConnected) {
+if(__main_rapi.DeviceFileExists("\\Windows\\checklist.path")) {
 __main_rapi.CopyFileFromDevice1("\\Windows\\checklist.path", b4pdir);
 htStreams.Add("_main_c1",new CStreamReader(Path.Combine(b4pdir , "checklist.path"),System.Text.Encoding.UTF8));
 var__main_dev_path = ((StreamReader)htStreams["_main_c1"]).ReadLine();
@@ -327,17 +327,17 @@ var__main_dev_path = var__main_dev_path == null ? "@eof@" : a;
 if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();;htStreams.Remove("_main_c1");GC.Collect();}
 var__main_dev_path += "\\Data\\";
 // Each file is fetched on its own, so a missing one is reported and the rest are still copied.
-if (__main_rapi.DeviceFileExists(var__main_dev_path + "categories.csv").ToString(cul).ToLower(cul)=="true") {
+if (__main_rapi.DeviceFileExists(var__main_dev_path + "categories.csv")) {
 __main_rapi.CopyFileFromDevice1(var__main_dev_path + "categories.csv", b4pdir + "\\Data");
 } else {
 MessageBox.Show("File not found: " + var__main_dev_path + "categories.csv", "Retrieve Files", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1).ToString(cul);
 }
-if (__main_rapi.DeviceFileExists(var__main_dev_path + "items.csv").ToString(cul).ToLower(cul)=="true") {
+if (__main_rapi.DeviceFileExists(var__main_dev_path + "items.csv")) {
 __main_rapi.CopyFileFromDevice1(var__main_dev_path + "items.csv", b4pdir + "\\Data\\");
 } else {
 MessageBox.Show("File not found: " + var__main_dev_path + "items.csv", "Retrieve Files", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1).ToString(cul);
 }
-if (__main_rapi.DeviceFileExists(var__main_dev_path + "index.dat").ToString(cul).ToLower(cul)=="true") {
+if (__main_rapi.DeviceFileExists(var__main_dev_path + "index.dat")) {
 __main_rapi.CopyFileFromDevice1(var__main_dev_path + "index.dat", b4pdir + "\\Data\\");
 } else {
 MessageBox.Show("File not found: " + var__main_dev_path + "index.dat", "Retrieve Files", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1).ToString(cul);
@@ -367,7 +367,7 @@ return "";
 private string __main_imagebutton8_buttonup() {
 try {
 var__main_conn_what = "0";
-if(__main_rapi.IsConnected.ToString(cul).ToLower(cul)=="true") {
+if(__main_rapi.IsConnected) {
 MessageBox.Show("Connected to Device!", "Check Connection", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1).ToString(cul);
 } else {
 MessageBox.Show("Not Connected to Device...", "Check Connection", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1).ToString(cul);
@@ -378,7 +378,7 @@ private string __main_save_path() {
 try {
 // The second argument starts with a backslash, so Path.Combine ignores b4pdir. The path used is
 // \windows\checklist.path at the root of the current drive.
-if(File.Exists(Path.Combine(b4pdir, "\\windows\\checklist.path")).ToString(cul).ToLower(cul)=="false") {
+if(!File.Exists(Path.Combine(b4pdir, "\\windows\\checklist.path"))) {
 // The file is written only when it does not exist yet. An existing path file is never replaced,
 // even if b4pdir has changed.
 htStreams.Add("_main_c1",new CStreamWriter(Path.Combine(b4pdir , "\\windows\\checklist.path"),false,System.Text.Encoding.UTF8));
@@ -580,7 +580,7 @@ try {
 htStreams.Add("_main_c1",new CStreamWriter(Path.Combine(b4pdir , "Data\\config.dat"),false,System.Text.Encoding.ASCII));
 // menu7, menu14 and menu20 are the same Save on Exit option on three forms, so all three are
 // always set together.
-if(__main_menu7.Checked.ToString(cul).ToLower(cul)=="true") {
+if(__main_menu7.Checked) {
 __main_menu7.Checked = false;
 __main_menu14.Checked = false;
 __main_menu20.Checked = false;
@@ -603,7 +603,7 @@ return "";
 private string __main_load_config() {
 string a ="";string b ="";
 try {
-if(File.Exists(Path.Combine(b4pdir, "Data\\config.dat")).ToString(cul).ToLower(cul)=="true") {
+if(File.Exists(Path.Combine(b4pdir, "Data\\config.dat"))) {
 htStreams.Add("_main_c1",new CStreamReader(Path.Combine(b4pdir , "Data\\config.dat"),System.Text.Encoding.ASCII));
 string c = ((StreamReader)htStreams["_main_c1"]).ReadLine();
 b = c;
@@ -656,14 +656,14 @@ return "";
 private string __main_get_code() {
 string b ="";string a="";
 try {
-if(File.Exists(Path.Combine(b4pdir, "Data\\index.dat")).ToString(cul).ToLower(cul)=="false") {
+if(!File.Exists(Path.Combine(b4pdir, "Data\\index.dat"))) {
 // A missing index file is first created holding "0", so the first code issued on a fresh install
 // is "1".
 htStreams.Add("_main_c1",new CStreamWriter(Path.Combine(b4pdir , "Data\\index.dat"),false,System.Text.Encoding.ASCII));
 ((StreamWriter)htStreams["_main_c1"]).WriteLine("0");
 if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();;htStreams.Remove("_main_c1");GC.Collect();}
 }
-if(File.Exists(Path.Combine(b4pdir, "Data\\index.dat")).ToString(cul).ToLower(cul)=="true") {
+if(File.Exists(Path.Combine(b4pdir, "Data\\index.dat"))) {
 htStreams.Add("_main_c1",new CStreamReader(Path.Combine(b4pdir , "Data\\index.dat"),System.Text.Encoding.ASCII));
 string c = ((StreamReader)htStreams["_main_c1"]).ReadLine();
 b = c;
@@ -734,7 +734,7 @@ __main_citem.Text = __main_textbox1.Text;
 }
 if (LCompareEqual(var__main_t, "ITM") && LCompareEqual(var__main_w, "MOD")) {
 a = __main_get_cat_by_name(__main_combobox1.Items[(int)(__main_combobox1.SelectedIndex)].ToString());
-if (__main_radiobtn2.Checked.ToString(cul).ToLower(cul)=="true") {
+if (__main_radiobtn2.Checked) {
 // The row index comes from plist, not from table2's raw rows. It is only correct while table2's
 // DefaultView still holds the filter for the category whose items plist shows.
 __main_table2.SetCell("status", (int)(__main_plist.LastClickedIndex), "0");
@@ -742,13 +742,13 @@ __main_table2.SetCell("status", (int)(__main_plist.LastClickedIndex), "0");
 __main_table2.SetCell("name", (int)(__main_plist.LastClickedIndex), __main_textbox1.Text);
 __main_table2.SetCell("category", (int)(__main_plist.LastClickedIndex), a);
 }
-if (__main_radiobtn1.Checked.ToString(cul).ToLower(cul)=="true") {
+if (__main_radiobtn1.Checked) {
 // A copy adds a new not-done row in the chosen category and leaves the original row as it was.
 __main_table2.AddRow(a, __main_textbox1.Text, "0");
 }
 // If the item stays in the category on screen, or is copied, the visible entry is renamed in
 // place. Otherwise it has left this category and is removed from the list.
-if (__main_combobox1.Items[(int)(__main_combobox1.SelectedIndex)].ToString() == __main_label5.Text || __main_radiobtn1.Checked.ToString(cul).ToLower(cul)=="true") {
+if (__main_combobox1.Items[(int)(__main_combobox1.SelectedIndex)].ToString() == __main_label5.Text || __main_radiobtn1.Checked) {
 __main_pitem.Value = (bControls._pictureListItem) __main_plist.GetItem((int)(var__main_plastclicked == "" ? 0 : Double.Parse(var__main_plastclicked, cul)));
 __main_pitem.Text = __main_textbox1.Text;
 } else {
@@ -772,7 +772,7 @@ return "";
 private string __main_form1_close() {
 try {
 // Edits are saved on close only when Save on Exit is checked; otherwise unsaved changes are lost.
-if(__main_menu7.Checked.ToString(cul).ToLower(cul)=="true") {
+if(__main_menu7.Checked) {
 __main_save_data();
 }
 return "";
