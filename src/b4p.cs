@@ -282,33 +282,33 @@ a = var__main_dev_path;
 // A null from ReadLine (empty file) becomes "@eof@". The target folder would then be
 // "@eof@\Data\".
 var__main_dev_path = var__main_dev_path == null ? "@eof@" : a;
-if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();;htStreams.Remove("_main_c1");GC.Collect();}
+if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();htStreams.Remove("_main_c1");GC.Collect();}
 var__main_dev_path += "\\Data\\";
 // The second argument to Path.Combine is already an absolute path, so Path.Combine returns it
 // unchanged. The file tested is b4pdir\Data\categories.csv.
 if (File.Exists(Path.Combine(b4pdir, b4pdir + "\\Data\\categories.csv"))) {
 __main_rapi.CopyFileToDevice1(b4pdir + "\\Data\\categories.csv", var__main_dev_path);
 } else {
-MessageBox.Show("File not found: " + b4pdir + "\\Data\\categories.csv", "Send Files", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("File not found: " + b4pdir + "\\Data\\categories.csv", "Send Files", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
 }
 if (File.Exists(Path.Combine(b4pdir, b4pdir + "\\Data\\items.csv"))) {
 __main_rapi.CopyFileToDevice1(b4pdir + "\\Data\\items.csv", var__main_dev_path);
 } else {
-MessageBox.Show("File not found: " + b4pdir + "\\Data\\items.csv", "Send Files", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("File not found: " + b4pdir + "\\Data\\items.csv", "Send Files", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
 }
 if (File.Exists(Path.Combine(b4pdir, b4pdir + "\\Data\\index.dat"))) {
 __main_rapi.CopyFileToDevice1(b4pdir + "\\Data\\index.dat", var__main_dev_path);
 } else {
-MessageBox.Show("File not found: " + b4pdir + "\\Data\\index.dat", "Send Files", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("File not found: " + b4pdir + "\\Data\\index.dat", "Send Files", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
 }
 // This message appears even when some of the files above were missing. Each missing file has
 // already been reported on its own.
-MessageBox.Show("Send Done!", "Send Files", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("Send Done!", "Send Files", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 } else {
-MessageBox.Show("File not found: Windows\\checklist.path", "Desktop Companion", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("File not found: Windows\\checklist.path", "Desktop Companion", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
 }
 } else {
-MessageBox.Show("Not Connected to Device...", "Check Connection", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("Not Connected to Device...", "Check Connection", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
 }
 return "";
 } catch (Exception e) {ShowError(e, "_main_imagebutton10_buttonup");return "";}}
@@ -324,25 +324,25 @@ htStreams.Add("_main_c1",new CStreamReader(Path.Combine(b4pdir , "checklist.path
 var__main_dev_path = ((StreamReader)htStreams["_main_c1"]).ReadLine();
 a = var__main_dev_path;
 var__main_dev_path = var__main_dev_path == null ? "@eof@" : a;
-if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();;htStreams.Remove("_main_c1");GC.Collect();}
+if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();htStreams.Remove("_main_c1");GC.Collect();}
 var__main_dev_path += "\\Data\\";
 // Each file is fetched on its own, so a missing one is reported and the rest are still copied.
 if (__main_rapi.DeviceFileExists(var__main_dev_path + "categories.csv")) {
 __main_rapi.CopyFileFromDevice1(var__main_dev_path + "categories.csv", b4pdir + "\\Data");
 } else {
-MessageBox.Show("File not found: " + var__main_dev_path + "categories.csv", "Retrieve Files", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("File not found: " + var__main_dev_path + "categories.csv", "Retrieve Files", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
 }
 if (__main_rapi.DeviceFileExists(var__main_dev_path + "items.csv")) {
 __main_rapi.CopyFileFromDevice1(var__main_dev_path + "items.csv", b4pdir + "\\Data\\");
 } else {
-MessageBox.Show("File not found: " + var__main_dev_path + "items.csv", "Retrieve Files", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("File not found: " + var__main_dev_path + "items.csv", "Retrieve Files", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
 }
 if (__main_rapi.DeviceFileExists(var__main_dev_path + "index.dat")) {
 __main_rapi.CopyFileFromDevice1(var__main_dev_path + "index.dat", b4pdir + "\\Data\\");
 } else {
-MessageBox.Show("File not found: " + var__main_dev_path + "index.dat", "Retrieve Files", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("File not found: " + var__main_dev_path + "index.dat", "Retrieve Files", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
 }
-MessageBox.Show("Retrieve Done! Click [Ok] to refresh the program", "Retrieve Files", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("Retrieve Done! Click [Ok] to refresh the program", "Retrieve Files", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
 // Save on Exit is cleared only in memory; config.dat is not rewritten. Closing therefore does not
 // let form1_close save the old tables over the files just copied in, and the stored setting still
 // applies on the next start.
@@ -356,10 +356,10 @@ mainForm.Close();
 CloseProgram();
 }
 } else {
-MessageBox.Show("File not found: Windows\\checklist.path", "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("File not found: Windows\\checklist.path", "", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 }
 } else {
-MessageBox.Show("Not Connected to Device...", "Check Connection", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("Not Connected to Device...", "Check Connection", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
 }
 return "";
 } catch (Exception e) {ShowError(e, "_main_imagebutton9_buttonup");return "";}}
@@ -368,9 +368,9 @@ private string __main_imagebutton8_buttonup() {
 try {
 var__main_conn_what = "0";
 if(__main_rapi.IsConnected) {
-MessageBox.Show("Connected to Device!", "Check Connection", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("Connected to Device!", "Check Connection", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 } else {
-MessageBox.Show("Not Connected to Device...", "Check Connection", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("Not Connected to Device...", "Check Connection", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
 }
 return "";
 } catch (Exception e) {ShowError(e, "_main_imagebutton8_buttonup");return "";}}
@@ -383,7 +383,7 @@ if(!File.Exists(Path.Combine(b4pdir, "\\windows\\checklist.path"))) {
 // even if b4pdir has changed.
 htStreams.Add("_main_c1",new CStreamWriter(Path.Combine(b4pdir , "\\windows\\checklist.path"),false,System.Text.Encoding.UTF8));
 ((StreamWriter)htStreams["_main_c1"]).WriteLine(b4pdir);
-if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();;htStreams.Remove("_main_c1");GC.Collect();}
+if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();htStreams.Remove("_main_c1");GC.Collect();}
 }
 return "";
 } catch (Exception e) {ShowError(e, "_main_save_path");return "";}}
@@ -439,7 +439,7 @@ try {
 // by __main_get_cat_by_name.
 __main_filter_items("1000");
 if(__main_table2.dataTable.DefaultView.Count.ToString(cul)=="0") {
-MessageBox.Show("Your Item Vault is empty...", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("Your Item Vault is empty...", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
 } else {
 // The vault reuses form2. The labels are set to the vault marker that fill_combo and the save
 // handler check.
@@ -591,7 +591,7 @@ __main_menu14.Checked = true;
 __main_menu20.Checked = true;
 ((StreamWriter)htStreams["_main_c1"]).WriteLine("1");
 }
-if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();;htStreams.Remove("_main_c1");GC.Collect();}
+if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();htStreams.Remove("_main_c1");GC.Collect();}
 return "";
 } catch (Exception e) {ShowError(e, "_main_menu7_click");return "";}}
 
@@ -608,7 +608,7 @@ htStreams.Add("_main_c1",new CStreamReader(Path.Combine(b4pdir , "Data\\config.d
 string c = ((StreamReader)htStreams["_main_c1"]).ReadLine();
 b = c;
 a = c == null ? "@eof@" : b;
-if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();;htStreams.Remove("_main_c1");GC.Collect();}
+if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();htStreams.Remove("_main_c1");GC.Collect();}
 // Only a first line of "0", or a blank one, turns Save on Exit off. Any other content, including
 // an empty file read as "@eof@", turns it on. A missing file leaves all three menus unchecked.
 if (LCompareEqual(a, "0")) {
@@ -650,7 +650,7 @@ a = a + "Check List Desktop Companion version 1.0" + '\r'.ToString(cul) + '\n'.T
 a = a + '\r'.ToString(cul) + '\n'.ToString(cul);
 a = a + "Copyright by DordeZo" + '\r'.ToString(cul) + '\n'.ToString(cul);
 a += "http://checklist.example";
-MessageBox.Show(a, "About", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show(a, "About", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
 return "";
 } catch (Exception e) {ShowError(e, "_main_imagebutton5_buttonup");return "";}}
 private string __main_get_code() {
@@ -661,21 +661,21 @@ if(!File.Exists(Path.Combine(b4pdir, "Data\\index.dat"))) {
 // is "1".
 htStreams.Add("_main_c1",new CStreamWriter(Path.Combine(b4pdir , "Data\\index.dat"),false,System.Text.Encoding.ASCII));
 ((StreamWriter)htStreams["_main_c1"]).WriteLine("0");
-if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();;htStreams.Remove("_main_c1");GC.Collect();}
+if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();htStreams.Remove("_main_c1");GC.Collect();}
 }
 if(File.Exists(Path.Combine(b4pdir, "Data\\index.dat"))) {
 htStreams.Add("_main_c1",new CStreamReader(Path.Combine(b4pdir , "Data\\index.dat"),System.Text.Encoding.ASCII));
 string c = ((StreamReader)htStreams["_main_c1"]).ReadLine();
 b = c;
 a = c == null ? "@eof@" : b;
-if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();;htStreams.Remove("_main_c1");GC.Collect();}
+if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();htStreams.Remove("_main_c1");GC.Collect();}
 }
 // index.dat holds the last code handed out. Example: the file holds "7", so this returns "8" and
 // leaves "8" in the file. The first line must be a number for the parse to succeed.
 a = ((a == "" ? 0 : Double.Parse(a, cul)) + 1.0).ToString(cul);
 htStreams.Add("_main_c1",new CStreamWriter(Path.Combine(b4pdir , "Data\\index.dat"),false,System.Text.Encoding.ASCII));
 ((StreamWriter)htStreams["_main_c1"]).WriteLine(a);
-if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();;htStreams.Remove("_main_c1");GC.Collect();}
+if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();htStreams.Remove("_main_c1");GC.Collect();}
 return a;
 } catch (Exception e) {ShowError(e, "_main_get_code");return "";}}
 private string __main_imagebutton23_buttonup() {
@@ -869,7 +869,7 @@ __main_filter_items(var__main_ctt);
 // A category can be deleted only when it has no items. The filter call also rebuilds plist for
 // that category.
 if (__main_table2.dataTable.DefaultView.Count > 0.0) {
-MessageBox.Show("There are existing Items of that Category. Delete the Items first and then try again...", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1).ToString(cul);}
+MessageBox.Show("There are existing Items of that Category. Delete the Items first and then try again...", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);}
 else
 {
 // DataRow.Delete only marks the row as deleted. AcceptChanges removes it at once, so the view's
