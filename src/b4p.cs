@@ -862,9 +862,8 @@ __main_form3.Text = "Edit Item";
 __main_textbox1.Text = (string)(__main_table2.GetCell("name", (int)(var__main_num == "" ? 0 : Double.Parse(var__main_num, cul)), true));
 __main_form3.show();
 }
-else if (LCompareEqual(var__main_what, "DEL") && LCompareEqual(var__main_typos, "CAT")) {if (((int)MessageBox.Show("Are you sure that you want to delete this Category?", "Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1)).ToString(cul) == "6")
+else if (LCompareEqual(var__main_what, "DEL") && LCompareEqual(var__main_typos, "CAT")) {if (MessageBox.Show("Are you sure that you want to delete this Category?", "Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
 {
-// The answer is compared as an int string; 6 is DialogResult.Yes.
 __main_filter_items(var__main_ctt);
 // A category can be deleted only when it has no items. The filter call also rebuilds plist for
 // that category.
@@ -884,8 +883,8 @@ __main_clist.Refresh();
 }
 }
 } else if (LCompareEqual(var__main_what, "DEL") && LCompareEqual(var__main_typos, "ITM")) {
-// 6 is DialogResult.Yes; any other answer leaves the item in place.
-if (((int)MessageBox.Show("Are you sure that you want to delete this Item?", "Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1)).ToString(cul) == "6")
+// Any answer other than Yes leaves the item in place.
+if (MessageBox.Show("Are you sure that you want to delete this Item?", "Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
 {
 __main_table2.dataTable.DefaultView[(int)(var__main_num == "" ? 0 : Double.Parse(var__main_num, cul))].Delete();
 __main_table2.dataTable.AcceptChanges();
