@@ -266,7 +266,6 @@ return "";
 } catch (Exception e) {ShowError(e, "_main_imagebutton50_buttonup");return "";}}
 
 private string __main_imagebutton10_buttonup() {
-string a="";
 try {
 var__main_conn_what = "2";
 // The tables are saved first, so the CSV files sent to the device match what is in memory.
@@ -277,11 +276,9 @@ __main_rapi.CopyFileFromDevice1("\\Windows\\checklist.path", b4pdir);
 // Every file operation shares the key "_main_c1" in htStreams. Hashtable.Add throws if the key is
 // already there, so each reader or writer must be closed and removed before the next one opens.
 htStreams.Add("_main_c1",new CStreamReader(Path.Combine(b4pdir , "checklist.path"),System.Text.Encoding.UTF8));
-var__main_dev_path = ((StreamReader)htStreams["_main_c1"]).ReadLine();
-a = var__main_dev_path;
 // A null from ReadLine (empty file) becomes "@eof@". The target folder would then be
 // "@eof@\Data\".
-var__main_dev_path = var__main_dev_path == null ? "@eof@" : a;
+var__main_dev_path = ((StreamReader)htStreams["_main_c1"]).ReadLine() ?? "@eof@";
 if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();htStreams.Remove("_main_c1");GC.Collect();}
 var__main_dev_path += "\\Data\\";
 // The second argument to Path.Combine is already an absolute path, so Path.Combine returns it
@@ -314,16 +311,13 @@ return "";
 } catch (Exception e) {ShowError(e, "_main_imagebutton10_buttonup");return "";}}
 
 private string __main_imagebutton9_buttonup() {
-string a="";
 try {
 var__main_conn_what = (1.0).ToString(cul);
 if(__main_rapi.IsConnected) {
 if(__main_rapi.DeviceFileExists("\\Windows\\checklist.path")) {
 __main_rapi.CopyFileFromDevice1("\\Windows\\checklist.path", b4pdir);
 htStreams.Add("_main_c1",new CStreamReader(Path.Combine(b4pdir , "checklist.path"),System.Text.Encoding.UTF8));
-var__main_dev_path = ((StreamReader)htStreams["_main_c1"]).ReadLine();
-a = var__main_dev_path;
-var__main_dev_path = var__main_dev_path == null ? "@eof@" : a;
+var__main_dev_path = ((StreamReader)htStreams["_main_c1"]).ReadLine() ?? "@eof@";
 if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();htStreams.Remove("_main_c1");GC.Collect();}
 var__main_dev_path += "\\Data\\";
 // Each file is fetched on its own, so a missing one is reported and the rest are still copied.
@@ -425,11 +419,11 @@ __main_image7.MyBitmap = this.Other.GetBitmapFromString(new Bitmap(__main_imageb
 __main_image8.MyBitmap = this.Other.GetBitmapFromString(new Bitmap(__main_imagebutton2.MyBitmap));
 __main_image9.MyBitmap = this.Other.GetBitmapFromString(new Bitmap(__main_imagebutton3.MyBitmap));
 __main_image10.MyBitmap = this.Other.GetBitmapFromString(new Bitmap(__main_imagebutton4.MyBitmap));
-__main_label6.Text = "Item Vault:"+'\r'.ToString(cul)+'\n'.ToString(cul)+"Here you can move an Item that you dont need it right now. Dont delete it! You can restore an Item anytime you want."+'\r'.ToString(cul)+'\n'.ToString(cul)+"Copy to Vault is not recomended...";
-__main_label7.Text = "Back:"+'\r'.ToString(cul)+'\n'.ToString(cul)+"By tapping this icon you can return to the Categories's screen.";
-__main_label8.Text = "New:"+'\r'.ToString(cul)+'\n'.ToString(cul)+"Tap this icon to create a new Category or Item. New Item folds in the selected Category.";
-__main_label9.Text = "Edit:"+'\r'.ToString(cul)+'\n'.ToString(cul)+"With that option you can change the Item's category / move it / copy it or backup it to Vault."+'\r'.ToString(cul)+'\n'.ToString(cul)+"This is the main reason that you never keep your tasks in paper (OR a text file) again! :-)";
-__main_label10.Text = "Delete:"+'\r'.ToString(cul)+'\n'.ToString(cul)+"By tapping this icon you can delete an Item or an empty Category."+'\r'.ToString(cul)+'\n'.ToString(cul)+"Warning: Deletion is Permament!";
+__main_label6.Text = "Item Vault:\r\nHere you can move an Item that you dont need it right now. Dont delete it! You can restore an Item anytime you want.\r\nCopy to Vault is not recomended...";
+__main_label7.Text = "Back:\r\nBy tapping this icon you can return to the Categories's screen.";
+__main_label8.Text = "New:\r\nTap this icon to create a new Category or Item. New Item folds in the selected Category.";
+__main_label9.Text = "Edit:\r\nWith that option you can change the Item's category / move it / copy it or backup it to Vault.\r\nThis is the main reason that you never keep your tasks in paper (OR a text file) again! :-)";
+__main_label10.Text = "Delete:\r\nBy tapping this icon you can delete an Item or an empty Category.\r\nWarning: Deletion is Permament!";
 __main_form5.show();
 return "";
 } catch (Exception e) {ShowError(e, "_main_menu25_click");return "";}}
@@ -460,15 +454,15 @@ string a ="";string b ="";
 a = (-1.0).ToString(cul);
 b = "0";
 // Counting to Count - 1 means an empty table gives -1 and the loop body never runs.
-double d = (double)(__main_table1.dataTable.DefaultView.Count - 1.0);
+double d = __main_table1.dataTable.DefaultView.Count - 1.0;
 double e = b == "" ? 0 : Double.Parse(b, cul);
 // The scan does not stop at the first hit, so with duplicate names the last matching row's code is
 // returned.
 while (e <= d) {
-if (LCompareEqual(var__main_nm, (string)(__main_table1.GetCell("name", (int)(b == "" ? 0 : Double.Parse(b, cul)), true)))) {
-a = (string)(__main_table1.GetCell("code", (int)(b == "" ? 0 : Double.Parse(b, cul)), true));
+if (LCompareEqual(var__main_nm, __main_table1.GetCell("name", (int)(b == "" ? 0 : Double.Parse(b, cul)), true))) {
+a = __main_table1.GetCell("code", (int)(b == "" ? 0 : Double.Parse(b, cul)), true);
 }
-double g = e = e + 1.0;b = g.ToString(cul);
+e = e + 1.0;b = e.ToString(cul);
 }
 if (LCompareEqual(a, (-1.0).ToString(cul)) && LCompareEqual(var__main_nm, "- ITEM VAULT -")) {
 // The vault is not a row in table1; its code is fixed at "1000". The fallback applies only when no
@@ -482,30 +476,30 @@ try {
 string a ="";string b ="";
 __main_combobox1.Items.Clear();
 a = "0";
-double c = (double)(__main_table1.dataTable.DefaultView.Count - 1.0);
+double c = __main_table1.dataTable.DefaultView.Count - 1.0;
 double d = a == "" ? 0 : Double.Parse(a, cul);
 while (d <= c) {
-__main_combobox1.Items.Add((string)(__main_table1.GetCell("Name", (int)(a == "" ? 0 : Double.Parse(a, cul)), true)));
-double g = d = d + 1.0;a = g.ToString(cul);
+__main_combobox1.Items.Add(__main_table1.GetCell("Name", (int)(a == "" ? 0 : Double.Parse(a, cul)), true));
+d = d + 1.0;a = d.ToString(cul);
 }
 __main_combobox1.Items.Add("- ITEM VAULT -");
 // The argument is a clist index. The entry for that category is preselected; with no selection, or
 // while the vault is shown, the vault entry is chosen.
 if ((var__main_wc == "" ? 0 : Double.Parse(var__main_wc, cul)) > -1.0 && __main_label5.Text != "- ITEM VAULT -") {
-b = (string)(__main_table1.GetCell("name", (int)(var__main_wc == "" ? 0 : Double.Parse(var__main_wc, cul)), true));
+b = __main_table1.GetCell("name", (int)(var__main_wc == "" ? 0 : Double.Parse(var__main_wc, cul)), true);
 }
 else
 {
 b = "- ITEM VAULT -";
 }
 a = "0";
-double e = (double)(__main_combobox1.Items.Count - 1.0);
+double e = __main_combobox1.Items.Count - 1.0;
 double f = a == "" ? 0 : Double.Parse(a, cul);
 while (f <= e) {
 if (LCompareEqual(b, __main_combobox1.Items[(int)(a == "" ? 0 : Double.Parse(a, cul))].ToString())) {
 __main_combobox1.SelectedIndex = (int)(a == "" ? 0 : Double.Parse(a, cul));
 }
-double h = f = f + 1.0;a = h.ToString(cul);
+f = f + 1.0;a = f.ToString(cul);
 }
 return "";
 } catch (Exception e) {ShowError(e, "_main_fill_combo");return "";}}
@@ -601,13 +595,11 @@ __main_save_data();
 return "";
 } catch (Exception e) {ShowError(e, "_main_menu2_click");return "";}}
 private string __main_load_config() {
-string a ="";string b ="";
+string a ="";
 try {
 if(File.Exists(Path.Combine(b4pdir, "Data\\config.dat"))) {
 htStreams.Add("_main_c1",new CStreamReader(Path.Combine(b4pdir , "Data\\config.dat"),System.Text.Encoding.ASCII));
-string c = ((StreamReader)htStreams["_main_c1"]).ReadLine();
-b = c;
-a = c == null ? "@eof@" : b;
+a = ((StreamReader)htStreams["_main_c1"]).ReadLine() ?? "@eof@";
 if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();htStreams.Remove("_main_c1");GC.Collect();}
 // Only a first line of "0", or a blank one, turns Save on Exit off. Any other content, including
 // an empty file read as "@eof@", turns it on. A missing file leaves all three menus unchecked.
@@ -630,7 +622,7 @@ try {
 // A negative index, meaning no selection, gives code "0". A blank string parses as 0 and reads row
 // 0.
 if ((var__main_roww == "" ? 0 : Double.Parse(var__main_roww, cul)) > -1.0) {
-return (string)(__main_table1.GetCell("Code", (int)(var__main_roww == "" ? 0 : Double.Parse(var__main_roww, cul)), true));
+return __main_table1.GetCell("Code", (int)(var__main_roww == "" ? 0 : Double.Parse(var__main_roww, cul)), true);
 }
 else
 {
@@ -646,15 +638,15 @@ private string __main_imagebutton5_buttonup() {
 string a="";
 try {
 a = "";
-a = a + "Check List Desktop Companion version 1.0" + '\r'.ToString(cul) + '\n'.ToString(cul);
-a = a + '\r'.ToString(cul) + '\n'.ToString(cul);
-a = a + "Copyright by DordeZo" + '\r'.ToString(cul) + '\n'.ToString(cul);
+a = a + "Check List Desktop Companion version 1.0\r\n";
+a = a + "\r\n";
+a = a + "Copyright by DordeZo\r\n";
 a += "http://checklist.example";
 MessageBox.Show(a, "About", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
 return "";
 } catch (Exception e) {ShowError(e, "_main_imagebutton5_buttonup");return "";}}
 private string __main_get_code() {
-string b ="";string a="";
+string a="";
 try {
 if(!File.Exists(Path.Combine(b4pdir, "Data\\index.dat"))) {
 // A missing index file is first created holding "0", so the first code issued on a fresh install
@@ -665,9 +657,7 @@ if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();ht
 }
 if(File.Exists(Path.Combine(b4pdir, "Data\\index.dat"))) {
 htStreams.Add("_main_c1",new CStreamReader(Path.Combine(b4pdir , "Data\\index.dat"),System.Text.Encoding.ASCII));
-string c = ((StreamReader)htStreams["_main_c1"]).ReadLine();
-b = c;
-a = c == null ? "@eof@" : b;
+a = ((StreamReader)htStreams["_main_c1"]).ReadLine() ?? "@eof@";
 if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();htStreams.Remove("_main_c1");GC.Collect();}
 }
 // index.dat holds the last code handed out. Example: the file holds "7", so this returns "8" and
@@ -706,7 +696,7 @@ __main_citem.FontSize = 10.0f;
 __main_citem.Text = "Bold";
 __main_citem.Font = "Arial";
 __main_citem.Text = __main_textbox1.Text;
-__main_clist.Add((bControls._listItem) __main_citem.Value);
+__main_clist.Add(__main_citem.Value);
 }
 if (LCompareEqual(var__main_t, "ITM") && LCompareEqual(var__main_w, "ADD")) {
 // A new item goes into the category whose code was passed to __main_modi, and starts as not done.
@@ -724,23 +714,23 @@ __main_pitem.ImageTop = 5;
 __main_pitem.ImageLeft = 10;
 __main_pitem.SetImageFromExisting(__main_ch0.MyBitmap);
 __main_pitem.Text = __main_textbox1.Text;
-__main_plist.Add((bControls._listItem) __main_pitem.Value);
+__main_plist.Add(__main_pitem.Value);
 }
 if (LCompareEqual(var__main_t, "CAT") && LCompareEqual(var__main_w, "MOD")) {
-__main_table1.SetCell("name", (int)(__main_clist.LastClickedIndex), __main_textbox1.Text);
+__main_table1.SetCell("name", __main_clist.LastClickedIndex, __main_textbox1.Text);
 // A blank clastclicked parses as 0, so the first list entry would be renamed.
 __main_citem.Value = (bControls._pictureListItem) __main_clist.GetItem((int)(var__main_clastclicked == "" ? 0 : Double.Parse(var__main_clastclicked, cul)));
 __main_citem.Text = __main_textbox1.Text;
 }
 if (LCompareEqual(var__main_t, "ITM") && LCompareEqual(var__main_w, "MOD")) {
-a = __main_get_cat_by_name(__main_combobox1.Items[(int)(__main_combobox1.SelectedIndex)].ToString());
+a = __main_get_cat_by_name(__main_combobox1.Items[__main_combobox1.SelectedIndex].ToString());
 if (__main_radiobtn2.Checked) {
 // The row index comes from plist, not from table2's raw rows. It is only correct while table2's
 // DefaultView still holds the filter for the category whose items plist shows.
-__main_table2.SetCell("status", (int)(__main_plist.LastClickedIndex), "0");
+__main_table2.SetCell("status", __main_plist.LastClickedIndex, "0");
 // A moved item is rewritten in place and its status goes back to "0" (not done).
-__main_table2.SetCell("name", (int)(__main_plist.LastClickedIndex), __main_textbox1.Text);
-__main_table2.SetCell("category", (int)(__main_plist.LastClickedIndex), a);
+__main_table2.SetCell("name", __main_plist.LastClickedIndex, __main_textbox1.Text);
+__main_table2.SetCell("category", __main_plist.LastClickedIndex, a);
 }
 if (__main_radiobtn1.Checked) {
 // A copy adds a new not-done row in the chosen category and leaves the original row as it was.
@@ -748,7 +738,7 @@ __main_table2.AddRow(a, __main_textbox1.Text, "0");
 }
 // If the item stays in the category on screen, or is copied, the visible entry is renamed in
 // place. Otherwise it has left this category and is removed from the list.
-if (__main_combobox1.Items[(int)(__main_combobox1.SelectedIndex)].ToString() == __main_label5.Text || __main_radiobtn1.Checked) {
+if (__main_combobox1.Items[__main_combobox1.SelectedIndex].ToString() == __main_label5.Text || __main_radiobtn1.Checked) {
 __main_pitem.Value = (bControls._pictureListItem) __main_plist.GetItem((int)(var__main_plastclicked == "" ? 0 : Double.Parse(var__main_plastclicked, cul)));
 __main_pitem.Text = __main_textbox1.Text;
 } else {
@@ -765,8 +755,8 @@ return "";
 private string __main_save_data() {
 try {
 // The tables are kept under b4pdir, where Send and Retrieve look. The separator is ';' for both tables.
-__main_table1.SaveCSV(Path.Combine(b4pdir, "Data\\categories.csv"), Char.Parse(";"), true);
-__main_table2.SaveCSV(Path.Combine(b4pdir, "Data\\items.csv"), Char.Parse(";"), true);
+__main_table1.SaveCSV(Path.Combine(b4pdir, "Data\\categories.csv"), ';', true);
+__main_table2.SaveCSV(Path.Combine(b4pdir, "Data\\items.csv"), ';', true);
 return "";
 } catch (Exception e) {ShowError(e, "_main_save_data");return "";}}
 private string __main_form1_close() {
@@ -789,7 +779,7 @@ return "";
 
 private string __main_imagebutton13_buttonup() {
 try {
-__main_label3.Text = "Please edit the Item's name."+'\r'.ToString(cul)+'\n'.ToString(cul)+"Then tap the disk icon to aproove the changes or the X icon to cancel...";
+__main_label3.Text = "Please edit the Item's name.\r\nThen tap the disk icon to aproove the changes or the X icon to cancel...";
 __main_combobox1.Visible = true;
 __main_radiobtn1.Visible = true;
 __main_radiobtn2.Visible = true;
@@ -801,7 +791,7 @@ return "";
 
 private string __main_imagebutton12_buttonup() {
 try {
-__main_label3.Text = "Please enter the name of the new Item."+'\r'.ToString(cul)+'\n'.ToString(cul)+"Then tap the disk icon to aproove or the X icon to cancel...";
+__main_label3.Text = "Please enter the name of the new Item.\r\nThen tap the disk icon to aproove or the X icon to cancel...";
 __main_combobox1.Visible = false;
 __main_radiobtn1.Visible = false;
 __main_radiobtn2.Visible = false;
@@ -820,7 +810,7 @@ return "";
 
 private string __main_imagebutton3_buttonup() {
 try {
-__main_label3.Text = "Please edit the Category's name."+'\r'.ToString(cul)+'\n'.ToString(cul)+"Then tap the disk icon to aproove the changes or the X icon to cancel...";
+__main_label3.Text = "Please edit the Category's name.\r\nThen tap the disk icon to aproove the changes or the X icon to cancel...";
 __main_combobox1.Visible = false;
 __main_radiobtn1.Visible = false;
 __main_radiobtn2.Visible = false;
@@ -830,7 +820,7 @@ return "";
 
 private string __main_imagebutton2_buttonup() {
 try {
-__main_label3.Text = "Please enter the name of the new Category."+'\r'.ToString(cul)+'\n'.ToString(cul)+"Then tap the disk icon to aproove or the X icon to cancel...";
+__main_label3.Text = "Please enter the name of the new Category.\r\nThen tap the disk icon to aproove or the X icon to cancel...";
 __main_combobox1.Visible = false;
 __main_radiobtn1.Visible = false;
 __main_radiobtn2.Visible = false;
@@ -854,12 +844,12 @@ if ((var__main_num == "" ? 0 : Double.Parse(var__main_num, cul)) > -1.0) {
 if (LCompareEqual(var__main_what, "MOD") || LCompareEqual(var__main_what, "DEL")) {
 if (LCompareEqual(var__main_what, "MOD") && LCompareEqual(var__main_typos, "CAT")) {
 __main_form3.Text = "Edit Category";
-__main_textbox1.Text = (string)(__main_table1.GetCell("name", (int)(var__main_num == "" ? 0 : Double.Parse(var__main_num, cul)), true));
+__main_textbox1.Text = __main_table1.GetCell("name", (int)(var__main_num == "" ? 0 : Double.Parse(var__main_num, cul)), true);
 __main_form3.show();
 }
 else if (LCompareEqual(var__main_what, "MOD") && LCompareEqual(var__main_typos, "ITM")) {
 __main_form3.Text = "Edit Item";
-__main_textbox1.Text = (string)(__main_table2.GetCell("name", (int)(var__main_num == "" ? 0 : Double.Parse(var__main_num, cul)), true));
+__main_textbox1.Text = __main_table2.GetCell("name", (int)(var__main_num == "" ? 0 : Double.Parse(var__main_num, cul)), true);
 __main_form3.show();
 }
 else if (LCompareEqual(var__main_what, "DEL") && LCompareEqual(var__main_typos, "CAT")) {if (MessageBox.Show("Are you sure that you want to delete this Category?", "Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
@@ -963,7 +953,7 @@ __main_table2.dataTable.DefaultView.RowFilter = "category='" + var__main_what + 
 // Layout is suspended so that the list is not laid out again after every added item.
 __main_plist.SuspendLayout();
 a = "0";
-double c = (double)(__main_table2.dataTable.DefaultView.Count - 1.0);
+double c = __main_table2.dataTable.DefaultView.Count - 1.0;
 double d = a == "" ? 0 : Double.Parse(a, cul);
 while (d <= c) {
 __main_pitem.CreateNew();
@@ -979,14 +969,14 @@ __main_pitem.ImageTop = 5;
 __main_pitem.ImageLeft = 10;
 // Status is compared as a string. "0" shows the empty box and any other value shows the checked
 // box.
-if ((string)(__main_table2.GetCell("status", (int)(a == "" ? 0 : Double.Parse(a, cul)), true)) == "0") {
+if (__main_table2.GetCell("status", (int)(a == "" ? 0 : Double.Parse(a, cul)), true) == "0") {
 __main_pitem.SetImageFromExisting(__main_ch0.MyBitmap);
 } else {
 __main_pitem.SetImageFromExisting(__main_ch1.MyBitmap);
 }
-__main_pitem.Text = (string)(__main_table2.GetCell("name", (int)(a == "" ? 0 : Double.Parse(a, cul)), true));
-__main_plist.Add((bControls._listItem) __main_pitem.Value);
-double g = d = d + 1.0;a = g.ToString(cul);
+__main_pitem.Text = __main_table2.GetCell("name", (int)(a == "" ? 0 : Double.Parse(a, cul)), true);
+__main_plist.Add(__main_pitem.Value);
+d = d + 1.0;a = d.ToString(cul);
 }
 __main_plist.ResumeLayout();
 return "";
@@ -1003,7 +993,7 @@ __main_pitem.ForeColor = -16777216;
 __main_pitem.Value = (bControls._pictureListItem) __main_plist.ClickedItem;
 __main_pitem.BackColor1 = -16743936;
 __main_pitem.ForeColor = -1;
-var__main_plastclicked = (__main_pitem.Index).ToString(cul);
+var__main_plastclicked = __main_pitem.Index.ToString(cul);
 if (!CompareEqual(var__main_ptap1, var__main_plastclicked)) {
 var__main_ptap1 = var__main_plastclicked;
 } else {
@@ -1018,12 +1008,12 @@ if(CompareEqual(var__main_ptap1,var__main_ptap2) && CompareEqual(var__main_ptap2
 {var__main_ptap1 = (-1.0).ToString(cul);
 var__main_ptap2 = (-2.0).ToString(cul);
 // The toggle changes only the in-memory table. It reaches the CSV on the next save.
-if ((string)(__main_table2.GetCell("status", (int)(__main_pitem.Index), true)) == "0") {
+if (__main_table2.GetCell("status", __main_pitem.Index, true) == "0") {
 __main_pitem.SetImageFromExisting(__main_ch1.MyBitmap);
-__main_table2.SetCell("status", (int)(__main_pitem.Index), "1");
+__main_table2.SetCell("status", __main_pitem.Index, "1");
 } else {
 __main_pitem.SetImageFromExisting(__main_ch0.MyBitmap);
-__main_table2.SetCell("status", (int)(__main_pitem.Index), "0");
+__main_table2.SetCell("status", __main_pitem.Index, "0");
 }
 }
 }
@@ -1039,7 +1029,7 @@ __main_citem.ForeColor = -16777216;
 __main_citem.Value = (bControls._pictureListItem) __main_clist.ClickedItem;
 __main_citem.BackColor1 = -16743936;
 __main_citem.ForeColor = -1;
-var__main_clastclicked = (__main_citem.Index).ToString(cul);
+var__main_clastclicked = __main_citem.Index.ToString(cul);
 if (!CompareEqual(var__main_ctap1, var__main_clastclicked)) {
 var__main_ctap1 = var__main_clastclicked;
 } else {
@@ -1103,11 +1093,11 @@ htControls["__main_flib"] = __main_flib;
 CEnhancedObject.htShemotAzamim[__main_flib] = "__main_flib";
 // Centring is applied through FormLib after the controls exist, because it needs the live
 // controls.
-__main_flib.TextAlignment((Control)CEnhancedObject.GetControlStringOrRef("main", "label1"), (int)((double)__main_flib.alCenter));
-__main_flib.TextAlignment((Control)CEnhancedObject.GetControlStringOrRef("main", "label2"), (int)((double)__main_flib.alCenter));
-__main_flib.TextAlignment((Control)CEnhancedObject.GetControlStringOrRef("main", "label5"), (int)((double)__main_flib.alCenter));
-__main_flib.TextAlignment((Control)CEnhancedObject.GetControlStringOrRef("main", "label4"), (int)((double)__main_flib.alCenter));
-__main_form3.BackColor = Color.FromArgb((int)((double)(Color.FromArgb(100, 106, 120).ToArgb())));
+__main_flib.TextAlignment((Control)CEnhancedObject.GetControlStringOrRef("main", "label1"), __main_flib.alCenter);
+__main_flib.TextAlignment((Control)CEnhancedObject.GetControlStringOrRef("main", "label2"), __main_flib.alCenter);
+__main_flib.TextAlignment((Control)CEnhancedObject.GetControlStringOrRef("main", "label5"), __main_flib.alCenter);
+__main_flib.TextAlignment((Control)CEnhancedObject.GetControlStringOrRef("main", "label4"), __main_flib.alCenter);
+__main_form3.BackColor = Color.FromArgb(100, 106, 120);
 __main_image3.MyBitmap = this.Other.GetBitmapFromString(new Bitmap(__main_image2.MyBitmap));
 __main_image11.MyBitmap = this.Other.GetBitmapFromString(new Bitmap(__main_image1.MyBitmap));
 __main_image12.MyBitmap = this.Other.GetBitmapFromString(new Bitmap(__main_image2.MyBitmap));
@@ -1127,17 +1117,17 @@ var__main_ptap1 = (-5.0).ToString(cul);
 var__main_ptap2 = (-6.0).ToString(cul);
 // The tables must be loaded before the category list is built from them. clist row i is table1 row
 // i from here on.
-__main_table1.LoadCSV(Path.Combine(b4pdir, "Data\\categories.csv"), Char.Parse(";"), true, true);
-__main_table2.LoadCSV(Path.Combine(b4pdir, "Data\\items.csv"), Char.Parse(";"), true, true);
+__main_table1.LoadCSV(Path.Combine(b4pdir, "Data\\categories.csv"), ';', true, true);
+__main_table2.LoadCSV(Path.Combine(b4pdir, "Data\\items.csv"), ';', true, true);
 __main_clist.ItemHeight = 50;
 __main_clist.Top = 100;
 __main_clist.Left = 0;
 __main_clist.Width = 480;
 __main_clist.Height = 355;
-__main_clist.BackColor = (int)((double)(Color.FromArgb(100, 106, 120).ToArgb()));
+__main_clist.BackColor = Color.FromArgb(100, 106, 120).ToArgb();
 __main_clist.SuspendLayout();
 ch = "0";
-double a = (double)(__main_table1.dataTable.DefaultView.Count - 1.0);
+double a = __main_table1.dataTable.DefaultView.Count - 1.0;
 double b = ch == "" ? 0 : Double.Parse(ch, cul);
 while (b <= a) {
 __main_citem.CreateNew();
@@ -1147,9 +1137,9 @@ __main_citem.TextPadding = 10;
 __main_citem.FontSize = 10.0f;
 __main_citem.Text = "Bold";
 __main_citem.Font = "Arial";
-__main_citem.Text = (string)(__main_table1.GetCell("name", (int)(ch == "" ? 0 : Double.Parse(ch, cul)), true));
-__main_clist.Add((bControls._listItem) __main_citem.Value);
-double c = b = b + 1.0;ch = c.ToString(cul);
+__main_citem.Text = __main_table1.GetCell("name", (int)(ch == "" ? 0 : Double.Parse(ch, cul)), true);
+__main_clist.Add(__main_citem.Value);
+b = b + 1.0;ch = b.ToString(cul);
 }
 __main_clist.ResumeLayout();
 __main_plist.ItemHeight = 50;
@@ -1157,7 +1147,7 @@ __main_plist.Top = 100;
 __main_plist.Left = 0;
 __main_plist.Width = 480;
 __main_plist.Height = 355;
-__main_plist.BackColor = (int)((double)(Color.FromArgb(100, 106, 120).ToArgb()));
+__main_plist.BackColor = Color.FromArgb(100, 106, 120).ToArgb();
 // The config is read after the menus exist, because it sets their Checked state.
 __main_load_config();
 // form4 is shown after form1 so that it is on top. Tapping its image shows form1, and closing
