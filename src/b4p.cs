@@ -72,10 +72,10 @@ private string _globals() {
 // A value of "-1" in plastclicked or clastclicked means no row is selected.
 var__main_plastclicked = (-1.0).ToString(cul);
 var__main_clastclicked = (-1.0).ToString(cul);
-var__main_t = "0";
-var__main_w = "0";
-var__main_n = "0";
-var__main_ctt = "0";
+var__main_edit_type = "0";
+var__main_edit_what = "0";
+var__main_edit_num = "0";
+var__main_edit_cat = "0";
 // The tap slots start at four different negative values. No pair is equal at the start and none
 // can match a real list index (0 or more), so the first tap can never count as a double tap.
 var__main_ctap1 = (-3.0).ToString(cul);
@@ -91,10 +91,10 @@ return "";
 string[] var__main_args;
 string var__main_plastclicked = "";
 string var__main_clastclicked = "";
-string var__main_t = "";
-string var__main_w = "";
-string var__main_n = "";
-string var__main_ctt = "";
+string var__main_edit_type = "";
+string var__main_edit_what = "";
+string var__main_edit_num = "";
+string var__main_edit_cat = "";
 string var__main_ctap1 = "";
 string var__main_ctap2 = "";
 string var__main_ptap1 = "";
@@ -683,7 +683,7 @@ var__main_ctap1 = (-3.0).ToString(cul);
 var__main_ctap2 = (-4.0).ToString(cul);
 var__main_ptap1 = (-5.0).ToString(cul);
 var__main_ptap2 = (-6.0).ToString(cul);
-if (LCompareEqual(var__main_t, "CAT") && LCompareEqual(var__main_w, "ADD")) {
+if (LCompareEqual(var__main_edit_type, "CAT") && LCompareEqual(var__main_edit_what, "ADD")) {
 // A new category gets the next code from index.dat. The table row and the list entry are appended
 // together to keep their indexes aligned.
 __main_table1.AddRow(__main_get_code(), __main_textbox1.Text);
@@ -698,9 +698,9 @@ __main_citem.Font = "Arial";
 __main_citem.Text = __main_textbox1.Text;
 __main_clist.Add(__main_citem.Value);
 }
-if (LCompareEqual(var__main_t, "ITM") && LCompareEqual(var__main_w, "ADD")) {
+if (LCompareEqual(var__main_edit_type, "ITM") && LCompareEqual(var__main_edit_what, "ADD")) {
 // A new item goes into the category whose code was passed to __main_modi, and starts as not done.
-__main_table2.AddRow(var__main_ctt, __main_textbox1.Text, "0");
+__main_table2.AddRow(var__main_edit_cat, __main_textbox1.Text, "0");
 __main_pitem.CreateNew();
 __main_pitem.ForeColor = -16777216;
 __main_pitem.BackColor1 = -1;
@@ -716,13 +716,13 @@ __main_pitem.SetImageFromExisting(__main_ch0.MyBitmap);
 __main_pitem.Text = __main_textbox1.Text;
 __main_plist.Add(__main_pitem.Value);
 }
-if (LCompareEqual(var__main_t, "CAT") && LCompareEqual(var__main_w, "MOD")) {
+if (LCompareEqual(var__main_edit_type, "CAT") && LCompareEqual(var__main_edit_what, "MOD")) {
 __main_table1.SetCell("name", __main_clist.LastClickedIndex, __main_textbox1.Text);
 // A blank clastclicked parses as 0, so the first list entry would be renamed.
 __main_citem.Value = (bControls._pictureListItem) __main_clist.GetItem((int)(var__main_clastclicked == "" ? 0 : Double.Parse(var__main_clastclicked, cul)));
 __main_citem.Text = __main_textbox1.Text;
 }
-if (LCompareEqual(var__main_t, "ITM") && LCompareEqual(var__main_w, "MOD")) {
+if (LCompareEqual(var__main_edit_type, "ITM") && LCompareEqual(var__main_edit_what, "MOD")) {
 a = __main_get_cat_by_name(__main_combobox1.Items[__main_combobox1.SelectedIndex].ToString());
 if (__main_radiobtn2.Checked) {
 // The row index comes from plist, not from table2's raw rows. It is only correct while table2's
@@ -745,7 +745,7 @@ __main_pitem.Text = __main_textbox1.Text;
 // The selection index is lowered before the row is removed so that it keeps pointing inside the
 // shorter list.
 var__main_plastclicked = ((var__main_plastclicked == "" ? 0 : Double.Parse(var__main_plastclicked, cul)) - 1.0).ToString(cul);
-__main_plist.RemoveAt((int)(var__main_n == "" ? 0 : Double.Parse(var__main_n, cul)));
+__main_plist.RemoveAt((int)(var__main_edit_num == "" ? 0 : Double.Parse(var__main_edit_num, cul)));
 __main_plist.Refresh();
 }
 }
@@ -832,29 +832,29 @@ return "";
 /// The kind, action, row index and category code are kept in fields, because the save button on
 /// form3 reads them later when it applies the change.
 /// </summary>
-private string __main_modi(string var__main_typos, string var__main_what, string var__main_num, string var__main_mycat) {
+private string __main_modi(string var__main_type, string var__main_what, string var__main_num, string var__main_mycat) {
 try {
-var__main_t = var__main_typos;
-var__main_w = var__main_what;
-var__main_n = var__main_num;
-var__main_ctt = var__main_mycat;
+var__main_edit_type = var__main_type;
+var__main_edit_what = var__main_what;
+var__main_edit_num = var__main_num;
+var__main_edit_cat = var__main_mycat;
 // Edit and delete need a selected row (index 0 or more). Adding, handled below, works with no
 // selection.
 if ((var__main_num == "" ? 0 : Double.Parse(var__main_num, cul)) > -1.0) {
 if (LCompareEqual(var__main_what, "MOD") || LCompareEqual(var__main_what, "DEL")) {
-if (LCompareEqual(var__main_what, "MOD") && LCompareEqual(var__main_typos, "CAT")) {
+if (LCompareEqual(var__main_what, "MOD") && LCompareEqual(var__main_type, "CAT")) {
 __main_form3.Text = "Edit Category";
 __main_textbox1.Text = __main_table1.GetCell("name", (int)(var__main_num == "" ? 0 : Double.Parse(var__main_num, cul)), true);
 __main_form3.show();
 }
-else if (LCompareEqual(var__main_what, "MOD") && LCompareEqual(var__main_typos, "ITM")) {
+else if (LCompareEqual(var__main_what, "MOD") && LCompareEqual(var__main_type, "ITM")) {
 __main_form3.Text = "Edit Item";
 __main_textbox1.Text = __main_table2.GetCell("name", (int)(var__main_num == "" ? 0 : Double.Parse(var__main_num, cul)), true);
 __main_form3.show();
 }
-else if (LCompareEqual(var__main_what, "DEL") && LCompareEqual(var__main_typos, "CAT")) {if (MessageBox.Show("Are you sure that you want to delete this Category?", "Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
+else if (LCompareEqual(var__main_what, "DEL") && LCompareEqual(var__main_type, "CAT")) {if (MessageBox.Show("Are you sure that you want to delete this Category?", "Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
 {
-__main_filter_items(var__main_ctt);
+__main_filter_items(var__main_edit_cat);
 // A category can be deleted only when it has no items. The filter call also rebuilds plist for
 // that category.
 if (__main_table2.dataTable.DefaultView.Count > 0.0) {
@@ -872,7 +872,7 @@ __main_clist.RemoveAt((int)(var__main_num == "" ? 0 : Double.Parse(var__main_num
 __main_clist.Refresh();
 }
 }
-} else if (LCompareEqual(var__main_what, "DEL") && LCompareEqual(var__main_typos, "ITM")) {
+} else if (LCompareEqual(var__main_what, "DEL") && LCompareEqual(var__main_type, "ITM")) {
 // Any answer other than Yes leaves the item in place.
 if (MessageBox.Show("Are you sure that you want to delete this Item?", "Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
 {
@@ -889,12 +889,12 @@ __main_plist.Refresh();
 }
 // Add opens the form even with nothing selected. A new item then takes whatever category code the
 // caller passed in.
-if (LCompareEqual(var__main_what, "ADD") && LCompareEqual(var__main_typos, "CAT")) {
+if (LCompareEqual(var__main_what, "ADD") && LCompareEqual(var__main_type, "CAT")) {
 __main_form3.Text = "New Category";
 __main_textbox1.Text = "";
 __main_form3.show();
 }
-else if (LCompareEqual(var__main_what, "ADD") && LCompareEqual(var__main_typos, "ITM")) {
+else if (LCompareEqual(var__main_what, "ADD") && LCompareEqual(var__main_type, "ITM")) {
 __main_form3.Text = "New Item";
 __main_textbox1.Text = "";
 __main_form3.show();
