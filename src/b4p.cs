@@ -450,56 +450,56 @@ return "";
 } catch (Exception e) {ShowError(e, "_main_imagebutton7_buttonup");return "";}}
 private string __main_get_cat_by_name(string var__main_nm) {
 try {
-string a ="";string b ="";
-a = (-1.0).ToString(cul);
-b = "0";
+string code ="";string row ="";
+code = (-1.0).ToString(cul);
+row = "0";
 // Counting to Count - 1 means an empty table gives -1 and the loop body never runs.
-double d = __main_table1.dataTable.DefaultView.Count - 1.0;
-double e = b == "" ? 0 : Double.Parse(b, cul);
+double last = __main_table1.dataTable.DefaultView.Count - 1.0;
+double i = row == "" ? 0 : Double.Parse(row, cul);
 // The scan does not stop at the first hit, so with duplicate names the last matching row's code is
 // returned.
-while (e <= d) {
-if (LCompareEqual(var__main_nm, __main_table1.GetCell("name", (int)(b == "" ? 0 : Double.Parse(b, cul)), true))) {
-a = __main_table1.GetCell("code", (int)(b == "" ? 0 : Double.Parse(b, cul)), true);
+while (i <= last) {
+if (LCompareEqual(var__main_nm, __main_table1.GetCell("name", (int)(row == "" ? 0 : Double.Parse(row, cul)), true))) {
+code = __main_table1.GetCell("code", (int)(row == "" ? 0 : Double.Parse(row, cul)), true);
 }
-e = e + 1.0;b = e.ToString(cul);
+i = i + 1.0;row = i.ToString(cul);
 }
-if (LCompareEqual(a, (-1.0).ToString(cul)) && LCompareEqual(var__main_nm, "- ITEM VAULT -")) {
+if (LCompareEqual(code, (-1.0).ToString(cul)) && LCompareEqual(var__main_nm, "- ITEM VAULT -")) {
 // The vault is not a row in table1; its code is fixed at "1000". The fallback applies only when no
 // real category of that name was found, so a real category with the vault's name would win.
-a = "1000";
+code = "1000";
 }
-return a;
+return code;
 } catch (Exception e) {ShowError(e, "_main_get_cat_by_name");return "";}}
 private string __main_fill_combo(string var__main_wc) {
 try {
-string a ="";string b ="";
+string index ="";string selected ="";
 __main_combobox1.Items.Clear();
-a = "0";
-double c = __main_table1.dataTable.DefaultView.Count - 1.0;
-double d = a == "" ? 0 : Double.Parse(a, cul);
-while (d <= c) {
-__main_combobox1.Items.Add(__main_table1.GetCell("Name", (int)(a == "" ? 0 : Double.Parse(a, cul)), true));
-d = d + 1.0;a = d.ToString(cul);
+index = "0";
+double lastRow = __main_table1.dataTable.DefaultView.Count - 1.0;
+double i = index == "" ? 0 : Double.Parse(index, cul);
+while (i <= lastRow) {
+__main_combobox1.Items.Add(__main_table1.GetCell("Name", (int)(index == "" ? 0 : Double.Parse(index, cul)), true));
+i = i + 1.0;index = i.ToString(cul);
 }
 __main_combobox1.Items.Add("- ITEM VAULT -");
 // The argument is a clist index. The entry for that category is preselected; with no selection, or
 // while the vault is shown, the vault entry is chosen.
 if ((var__main_wc == "" ? 0 : Double.Parse(var__main_wc, cul)) > -1.0 && __main_label5.Text != "- ITEM VAULT -") {
-b = __main_table1.GetCell("name", (int)(var__main_wc == "" ? 0 : Double.Parse(var__main_wc, cul)), true);
+selected = __main_table1.GetCell("name", (int)(var__main_wc == "" ? 0 : Double.Parse(var__main_wc, cul)), true);
 }
 else
 {
-b = "- ITEM VAULT -";
+selected = "- ITEM VAULT -";
 }
-a = "0";
-double e = __main_combobox1.Items.Count - 1.0;
-double f = a == "" ? 0 : Double.Parse(a, cul);
-while (f <= e) {
-if (LCompareEqual(b, __main_combobox1.Items[(int)(a == "" ? 0 : Double.Parse(a, cul))].ToString())) {
-__main_combobox1.SelectedIndex = (int)(a == "" ? 0 : Double.Parse(a, cul));
+index = "0";
+double lastEntry = __main_combobox1.Items.Count - 1.0;
+double j = index == "" ? 0 : Double.Parse(index, cul);
+while (j <= lastEntry) {
+if (LCompareEqual(selected, __main_combobox1.Items[(int)(index == "" ? 0 : Double.Parse(index, cul))].ToString())) {
+__main_combobox1.SelectedIndex = (int)(index == "" ? 0 : Double.Parse(index, cul));
 }
-f = f + 1.0;a = f.ToString(cul);
+j = j + 1.0;index = j.ToString(cul);
 }
 return "";
 } catch (Exception e) {ShowError(e, "_main_fill_combo");return "";}}
@@ -941,7 +941,7 @@ return "";
 } catch (Exception e) {ShowError(e, "_main_form4_close");return "";}}
 private string __main_filter_items(string var__main_what) {
 try {
-string a ="";string b ="";
+string row ="";
 // The list is emptied even when the filter matches nothing, so an empty category shows an empty
 // list.
 __main_plist.Clear();
@@ -952,10 +952,10 @@ __main_plist.Clear();
 __main_table2.dataTable.DefaultView.RowFilter = "category='" + var__main_what + "'";
 // Layout is suspended so that the list is not laid out again after every added item.
 __main_plist.SuspendLayout();
-a = "0";
-double c = __main_table2.dataTable.DefaultView.Count - 1.0;
-double d = a == "" ? 0 : Double.Parse(a, cul);
-while (d <= c) {
+row = "0";
+double last = __main_table2.dataTable.DefaultView.Count - 1.0;
+double i = row == "" ? 0 : Double.Parse(row, cul);
+while (i <= last) {
 __main_pitem.CreateNew();
 __main_pitem.ForeColor = -16777216;
 __main_pitem.BackColor1 = -1;
@@ -969,14 +969,14 @@ __main_pitem.ImageTop = 5;
 __main_pitem.ImageLeft = 10;
 // Status is compared as a string. "0" shows the empty box and any other value shows the checked
 // box.
-if (__main_table2.GetCell("status", (int)(a == "" ? 0 : Double.Parse(a, cul)), true) == "0") {
+if (__main_table2.GetCell("status", (int)(row == "" ? 0 : Double.Parse(row, cul)), true) == "0") {
 __main_pitem.SetImageFromExisting(__main_ch0.MyBitmap);
 } else {
 __main_pitem.SetImageFromExisting(__main_ch1.MyBitmap);
 }
-__main_pitem.Text = __main_table2.GetCell("name", (int)(a == "" ? 0 : Double.Parse(a, cul)), true);
+__main_pitem.Text = __main_table2.GetCell("name", (int)(row == "" ? 0 : Double.Parse(row, cul)), true);
 __main_plist.Add(__main_pitem.Value);
-d = d + 1.0;a = d.ToString(cul);
+i = i + 1.0;row = i.ToString(cul);
 }
 __main_plist.ResumeLayout();
 return "";
@@ -1058,7 +1058,7 @@ var__main_ptap2 = (-6.0).ToString(cul);
 return "";
 } catch (Exception e) {ShowError(e, "_main_clist_click");return "";}}
 private string __main_app_start() {
-string ch ="";
+string row ="";
 try {
 // Any earlier object registered under this name is removed from htShemotAzamim first, so a second
 // run of app_start does not leave a stale entry behind.
@@ -1126,10 +1126,10 @@ __main_clist.Width = 480;
 __main_clist.Height = 355;
 __main_clist.BackColor = Color.FromArgb(100, 106, 120).ToArgb();
 __main_clist.SuspendLayout();
-ch = "0";
-double a = __main_table1.dataTable.DefaultView.Count - 1.0;
-double b = ch == "" ? 0 : Double.Parse(ch, cul);
-while (b <= a) {
+row = "0";
+double last = __main_table1.dataTable.DefaultView.Count - 1.0;
+double i = row == "" ? 0 : Double.Parse(row, cul);
+while (i <= last) {
 __main_citem.CreateNew();
 __main_citem.ForeColor = -16777216;
 __main_citem.BackColor1 = -1;
@@ -1137,9 +1137,9 @@ __main_citem.TextPadding = 10;
 __main_citem.FontSize = 10.0f;
 __main_citem.Text = "Bold";
 __main_citem.Font = "Arial";
-__main_citem.Text = __main_table1.GetCell("name", (int)(ch == "" ? 0 : Double.Parse(ch, cul)), true);
+__main_citem.Text = __main_table1.GetCell("name", (int)(row == "" ? 0 : Double.Parse(row, cul)), true);
 __main_clist.Add(__main_citem.Value);
-b = b + 1.0;ch = b.ToString(cul);
+i = i + 1.0;row = i.ToString(cul);
 }
 __main_clist.ResumeLayout();
 __main_plist.ItemHeight = 50;
