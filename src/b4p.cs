@@ -173,7 +173,7 @@ public bool ShowError(Exception ex,string subName) {
 	// During shutdown errors are swallowed without a prompt. Returning true tells the caller to
 	// stop.
 	if (quitFlag) {return true;}
-	string a="An error occurred on sub "+subName+".\r\n\r\n"+ex.Message+"\r\nContinue?";
+	string message="An error occurred on sub "+subName+".\r\n\r\n"+ex.Message+"\r\nContinue?";
 	System.Collections.ArrayList timerList = new System.Collections.ArrayList();
 	object obj;
 	foreach (System.Collections.DictionaryEntry de in htControls) {
@@ -184,7 +184,7 @@ public bool ShowError(Exception ex,string subName) {
 			((System.Windows.Forms.Timer)obj).Enabled = false;
 			timerList.Add(obj);}
 	}
-	if (MessageBox.Show(a, "Basic4ppc", MessageBoxButtons.YesNo, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1)==DialogResult.No) {
+	if (MessageBox.Show(message, "Basic4ppc", MessageBoxButtons.YesNo, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1)==DialogResult.No) {
 		quitFlag = true;
 		if (mainForm != null) {
 			mainForm.Close();
@@ -595,15 +595,15 @@ __main_save_data();
 return "";
 } catch (Exception e) {ShowError(e, "_main_menu2_click");return "";}}
 private string __main_load_config() {
-string a ="";
+string line ="";
 try {
 if(File.Exists(Path.Combine(b4pdir, "Data\\config.dat"))) {
 htStreams.Add("_main_c1",new CStreamReader(Path.Combine(b4pdir , "Data\\config.dat"),System.Text.Encoding.ASCII));
-a = ((StreamReader)htStreams["_main_c1"]).ReadLine() ?? "@eof@";
+line = ((StreamReader)htStreams["_main_c1"]).ReadLine() ?? "@eof@";
 if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();htStreams.Remove("_main_c1");GC.Collect();}
 // Only a first line of "0", or a blank one, turns Save on Exit off. Any other content, including
 // an empty file read as "@eof@", turns it on. A missing file leaves all three menus unchecked.
-if (LCompareEqual(a, "0")) {
+if (LCompareEqual(line, "0")) {
 __main_menu7.Checked = false;
 __main_menu14.Checked = false;
 __main_menu20.Checked = false;
@@ -635,18 +635,18 @@ __main_imagebutton5_buttonup();
 return "";
 } catch (Exception e) {ShowError(e, "_main_imagebutton15_buttonup");return "";}}
 private string __main_imagebutton5_buttonup() {
-string a="";
+string text="";
 try {
-a = "";
-a = a + "Check List Desktop Companion version 1.0\r\n";
-a = a + "\r\n";
-a = a + "Copyright by DordeZo\r\n";
-a += "http://checklist.example";
-MessageBox.Show(a, "About", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+text = "";
+text = text + "Check List Desktop Companion version 1.0\r\n";
+text = text + "\r\n";
+text = text + "Copyright by DordeZo\r\n";
+text += "http://checklist.example";
+MessageBox.Show(text, "About", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
 return "";
 } catch (Exception e) {ShowError(e, "_main_imagebutton5_buttonup");return "";}}
 private string __main_get_code() {
-string a="";
+string code="";
 try {
 if(!File.Exists(Path.Combine(b4pdir, "Data\\index.dat"))) {
 // A missing index file is first created holding "0", so the first code issued on a fresh install
@@ -657,16 +657,16 @@ if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();ht
 }
 if(File.Exists(Path.Combine(b4pdir, "Data\\index.dat"))) {
 htStreams.Add("_main_c1",new CStreamReader(Path.Combine(b4pdir , "Data\\index.dat"),System.Text.Encoding.ASCII));
-a = ((StreamReader)htStreams["_main_c1"]).ReadLine() ?? "@eof@";
+code = ((StreamReader)htStreams["_main_c1"]).ReadLine() ?? "@eof@";
 if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();htStreams.Remove("_main_c1");GC.Collect();}
 }
 // index.dat holds the last code handed out. Example: the file holds "7", so this returns "8" and
 // leaves "8" in the file. The first line must be a number for the parse to succeed.
-a = ((a == "" ? 0 : Double.Parse(a, cul)) + 1.0).ToString(cul);
+code = ((code == "" ? 0 : Double.Parse(code, cul)) + 1.0).ToString(cul);
 htStreams.Add("_main_c1",new CStreamWriter(Path.Combine(b4pdir , "Data\\index.dat"),false,System.Text.Encoding.ASCII));
-((StreamWriter)htStreams["_main_c1"]).WriteLine(a);
+((StreamWriter)htStreams["_main_c1"]).WriteLine(code);
 if (htStreams.Contains("_main_c1")) {((IStream)htStreams["_main_c1"]).Close();htStreams.Remove("_main_c1");GC.Collect();}
-return a;
+return code;
 } catch (Exception e) {ShowError(e, "_main_get_code");return "";}}
 private string __main_imagebutton23_buttonup() {
 try {
@@ -675,7 +675,7 @@ return "";
 } catch (Exception e) {ShowError(e, "_main_imagebutton23_buttonup");return "";}}
 
 private string __main_imagebutton22_buttonup() {
-string a ="";
+string cat ="";
 try {
 // Tap tracking is reset so that a tap made before the dialog cannot pair with the next tap and
 // trigger a toggle or open.
@@ -723,18 +723,18 @@ __main_citem.Value = (bControls._pictureListItem) __main_clist.GetItem((int)(var
 __main_citem.Text = __main_textbox1.Text;
 }
 if (LCompareEqual(var__main_edit_type, "ITM") && LCompareEqual(var__main_edit_what, "MOD")) {
-a = __main_get_cat_by_name(__main_combobox1.Items[__main_combobox1.SelectedIndex].ToString());
+cat = __main_get_cat_by_name(__main_combobox1.Items[__main_combobox1.SelectedIndex].ToString());
 if (__main_radiobtn2.Checked) {
 // The row index comes from plist, not from table2's raw rows. It is only correct while table2's
 // DefaultView still holds the filter for the category whose items plist shows.
 __main_table2.SetCell("status", __main_plist.LastClickedIndex, "0");
 // A moved item is rewritten in place and its status goes back to "0" (not done).
 __main_table2.SetCell("name", __main_plist.LastClickedIndex, __main_textbox1.Text);
-__main_table2.SetCell("category", __main_plist.LastClickedIndex, a);
+__main_table2.SetCell("category", __main_plist.LastClickedIndex, cat);
 }
 if (__main_radiobtn1.Checked) {
 // A copy adds a new not-done row in the chosen category and leaves the original row as it was.
-__main_table2.AddRow(a, __main_textbox1.Text, "0");
+__main_table2.AddRow(cat, __main_textbox1.Text, "0");
 }
 // If the item stays in the category on screen, or is copied, the visible entry is renamed in
 // place. Otherwise it has left this category and is removed from the list.
