@@ -448,7 +448,7 @@ var__main_ptap2 = (-6.0).ToString(cul);
 }
 return "";
 } catch (Exception e) {ShowError(e, "_main_imagebutton7_buttonup");return "";}}
-private string __main_get_cat_by_name(string var__main_nm) {
+private string __main_get_cat_by_name(string var__main_name) {
 try {
 string code ="";string row ="";
 code = (-1.0).ToString(cul);
@@ -459,19 +459,19 @@ double i = row == "" ? 0 : Double.Parse(row, cul);
 // The scan does not stop at the first hit, so with duplicate names the last matching row's code is
 // returned.
 while (i <= last) {
-if (LCompareEqual(var__main_nm, __main_table1.GetCell("name", (int)(row == "" ? 0 : Double.Parse(row, cul)), true))) {
+if (LCompareEqual(var__main_name, __main_table1.GetCell("name", (int)(row == "" ? 0 : Double.Parse(row, cul)), true))) {
 code = __main_table1.GetCell("code", (int)(row == "" ? 0 : Double.Parse(row, cul)), true);
 }
 i = i + 1.0;row = i.ToString(cul);
 }
-if (LCompareEqual(code, (-1.0).ToString(cul)) && LCompareEqual(var__main_nm, "- ITEM VAULT -")) {
+if (LCompareEqual(code, (-1.0).ToString(cul)) && LCompareEqual(var__main_name, "- ITEM VAULT -")) {
 // The vault is not a row in table1; its code is fixed at "1000". The fallback applies only when no
 // real category of that name was found, so a real category with the vault's name would win.
 code = "1000";
 }
 return code;
 } catch (Exception e) {ShowError(e, "_main_get_cat_by_name");return "";}}
-private string __main_fill_combo(string var__main_wc) {
+private string __main_fill_combo(string var__main_cat_index) {
 try {
 string index ="";string selected ="";
 __main_combobox1.Items.Clear();
@@ -485,8 +485,8 @@ i = i + 1.0;index = i.ToString(cul);
 __main_combobox1.Items.Add("- ITEM VAULT -");
 // The argument is a clist index. The entry for that category is preselected; with no selection, or
 // while the vault is shown, the vault entry is chosen.
-if ((var__main_wc == "" ? 0 : Double.Parse(var__main_wc, cul)) > -1.0 && __main_label5.Text != "- ITEM VAULT -") {
-selected = __main_table1.GetCell("name", (int)(var__main_wc == "" ? 0 : Double.Parse(var__main_wc, cul)), true);
+if ((var__main_cat_index == "" ? 0 : Double.Parse(var__main_cat_index, cul)) > -1.0 && __main_label5.Text != "- ITEM VAULT -") {
+selected = __main_table1.GetCell("name", (int)(var__main_cat_index == "" ? 0 : Double.Parse(var__main_cat_index, cul)), true);
 }
 else
 {
@@ -617,12 +617,12 @@ __main_menu20.Checked = true;
 }
 return "";
 } catch (Exception e) {ShowError(e, "_main_load_config");return "";}}
-private string __main_get_cat(string var__main_roww) {
+private string __main_get_cat(string var__main_row) {
 try {
 // A negative index, meaning no selection, gives code "0". A blank string parses as 0 and reads row
 // 0.
-if ((var__main_roww == "" ? 0 : Double.Parse(var__main_roww, cul)) > -1.0) {
-return __main_table1.GetCell("Code", (int)(var__main_roww == "" ? 0 : Double.Parse(var__main_roww, cul)), true);
+if ((var__main_row == "" ? 0 : Double.Parse(var__main_row, cul)) > -1.0) {
+return __main_table1.GetCell("Code", (int)(var__main_row == "" ? 0 : Double.Parse(var__main_row, cul)), true);
 }
 else
 {
