@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Dbasic.EnhancedControls;
 using Xunit;
 
-public class WindowJobsTests : Scenario {
+public class WindowTests : Scenario {
 static bool[] SaveOnExit() {return new[] {"menu7", "menu14", "menu20"}.Select(m => Get<MenuItem>(m).Checked).ToArray();}
 
 [Fact] public void StartShowsTheLogoOverTheCategoriesAndReadsSaveOnExit() {Run(nameof(StartSteps));}

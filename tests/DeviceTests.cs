@@ -5,7 +5,7 @@ using System.Threading;
 using Dbasic.EnhancedControls;
 using Xunit;
 
-public class DeviceJobsTests : Scenario {
+public class DeviceTests : Scenario {
 const string NotConnected = "Check Connection: Not Connected to Device...";
 static void CreateProgramFolderOnDevice() {
 Directory.CreateDirectory(Device("Windows"));

@@ -5,7 +5,7 @@ using bControls;
 using Dbasic.EnhancedControls;
 using Xunit;
 
-public class ListJobsTests : Scenario {
+public class ListTests : Scenario {
 const int Black = -16777216, White = -1, Green = -16743936;
 static _pictureListItem Item(string list, int row) {return (_pictureListItem)Get<bList>(list).GetItem(row);}
 static Bitmap Box(bool done) {return Get<CEnhancedImage>(done ? "ch1" : "ch0").MyBitmap;}
